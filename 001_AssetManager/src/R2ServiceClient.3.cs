@@ -4,6 +4,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ServiceModel;
+namespace AssetManager;
 
 public partial class R2ServiceClient : ClientBase<IR2Service>, IR2Service
 {

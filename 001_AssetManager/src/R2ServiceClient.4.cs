@@ -1,3 +1,4 @@
+namespace AssetManager;
 public partial class R2ServiceClient : System.ServiceModel.ClientBase<IR2Service>, IR2Service {
     private partial class R2ServiceClientChannel : System.ServiceModel.ClientBase<IR2Service>.ChannelBase<IR2Service>, IR2Service {
 		/// <summary>

@@ -1,4 +1,4 @@
-namespace AssetManager.R2WebReferences {
+namespace AssetManager {
     using System;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -39,7 +39,7 @@ namespace AssetManager.R2WebReferences {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult R2WebReferences.IR2Service.BeginDoesContainerExist(DoesContainerExistRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginDoesContainerExist(DoesContainerExistRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginDoesContainerExist(request, callback, asyncState);
         }
@@ -49,11 +49,11 @@ namespace AssetManager.R2WebReferences {
         {
             DoesContainerExistRequest inValue = new DoesContainerExistRequest();
             inValue.serviceMethodParams = serviceMethodParams;
-            return ((R2WebReferences.IR2Service)(this)).BeginDoesContainerExist(inValue, callback, asyncState);
+            return ((IR2Service)(this)).BeginDoesContainerExist(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DoesContainerExistResponse R2WebReferences.IR2Service.EndDoesContainerExist(System.IAsyncResult result)
+        DoesContainerExistResponse IR2Service.EndDoesContainerExist(System.IAsyncResult result)
         {
             return base.Channel.EndDoesContainerExist(result);
         }
@@ -61,7 +61,7 @@ namespace AssetManager.R2WebReferences {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private QuavoTra.Infrastructure.OperationResultOfboolean EndDoesContainerExist(System.IAsyncResult result)
         {
-            R2WebReferences.DoesContainerExistResponse retVal = ((R2WebReferences.IR2Service)(this)).EndDoesContainerExist(result);
+            DoesContainerExistResponse retVal = ((IR2Service)(this)).EndDoesContainerExist(result);
             return retVal.DoesContainerExistResult;
         }
 
@@ -106,7 +106,7 @@ namespace AssetManager.R2WebReferences {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult R2WebReferences.IR2Service.BeginGetSessionID(GetSessionIDRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginGetSessionID(GetSessionIDRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetSessionID(request, callback, asyncState);
         }
@@ -116,11 +116,11 @@ namespace AssetManager.R2WebReferences {
         {
             GetSessionIDRequest inValue = new GetSessionIDRequest();
             inValue.serviceMethodParams = serviceMethodParams;
-            return ((R2WebReferences.IR2Service)(this)).BeginGetSessionID(inValue, callback, asyncState);
+            return ((IR2Service)(this)).BeginGetSessionID(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetSessionIDResponse R2WebReferences.IR2Service.EndGetSessionID(System.IAsyncResult result)
+        GetSessionIDResponse IR2Service.EndGetSessionID(System.IAsyncResult result)
         {
             return base.Channel.EndGetSessionID(result);
         }
@@ -128,7 +128,7 @@ namespace AssetManager.R2WebReferences {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private QuavoTra.Infrastructure.OperationResultOflong EndGetSessionID(System.IAsyncResult result)
         {
-            R2WebReferences.GetSessionIDResponse retVal = ((R2WebReferences.IR2Service)(this)).EndGetSessionID(result);
+            GetSessionIDResponse retVal = ((IR2Service)(this)).EndGetSessionID(result);
             return retVal.GetSessionIDResult;
         }
 
@@ -173,7 +173,7 @@ namespace AssetManager.R2WebReferences {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult R2WebReferences.IR2Service.BeginManageOrderLineAsset(ManageOrderLineAssetRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginManageOrderLineAsset(ManageOrderLineAssetRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginManageOrderLineAsset(request, callback, asyncState);
         }
@@ -183,11 +183,11 @@ namespace AssetManager.R2WebReferences {
         {
             ManageOrderLineAssetRequest inValue = new ManageOrderLineAssetRequest();
             inValue.serviceMethodParams = serviceMethodParams;
-            return ((R2WebReferences.IR2Service)(this)).BeginManageOrderLineAsset(inValue, callback, asyncState);
+            return ((IR2Service)(this)).BeginManageOrderLineAsset(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ManageOrderLineAssetResponse R2WebReferences.IR2Service.EndManageOrderLineAsset(System.IAsyncResult result)
+        ManageOrderLineAssetResponse IR2Service.EndManageOrderLineAsset(System.IAsyncResult result)
         {
             return base.Channel.EndManageOrderLineAsset(result);
         }
@@ -195,7 +195,7 @@ namespace AssetManager.R2WebReferences {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private QuavoTra.Infrastructure.OperationResultOfstring EndManageOrderLineAsset(System.IAsyncResult result)
         {
-            R2WebReferences.ManageOrderLineAssetResponse retVal = ((R2WebReferences.IR2Service)(this)).EndManageOrderLineAsset(result);
+            ManageOrderLineAssetResponse retVal = ((IR2Service)(this)).EndManageOrderLineAsset(result);
             return retVal.ManageOrderLineAssetResult;
         }
 
@@ -240,7 +240,7 @@ namespace AssetManager.R2WebReferences {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult R2WebReferences.IR2Service.BeginCloseYardSession(CloseYardSessionRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginCloseYardSession(CloseYardSessionRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginCloseYardSession(request, callback, asyncState);
         }
@@ -250,11 +250,11 @@ namespace AssetManager.R2WebReferences {
         {
             CloseYardSessionRequest inValue = new CloseYardSessionRequest();
             inValue.serviceMethodParams = serviceMethodParams;
-            return ((R2WebReferences.IR2Service)(this)).BeginCloseYardSession(inValue, callback, asyncState);
+            return ((IR2Service)(this)).BeginCloseYardSession(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        CloseYardSessionResponse R2WebReferences.IR2Service.EndCloseYardSession(System.IAsyncResult result)
+        CloseYardSessionResponse IR2Service.EndCloseYardSession(System.IAsyncResult result)
         {
             return base.Channel.EndCloseYardSession(result);
         }
@@ -262,7 +262,7 @@ namespace AssetManager.R2WebReferences {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private QuavoTra.Infrastructure.OperationResultOfboolean EndCloseYardSession(System.IAsyncResult result)
         {
-            R2WebReferences.CloseYardSessionResponse retVal = ((R2WebReferences.IR2Service)(this)).EndCloseYardSession(result);
+            CloseYardSessionResponse retVal = ((IR2Service)(this)).EndCloseYardSession(result);
             return retVal.CloseYardSessionResult;
         }
 
@@ -307,7 +307,7 @@ namespace AssetManager.R2WebReferences {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult R2WebReferences.IR2Service.BeginLockOrderForWarehouse(LockOrderForWarehouseRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginLockOrderForWarehouse(LockOrderForWarehouseRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginLockOrderForWarehouse(request, callback, asyncState);
         }
@@ -317,11 +317,11 @@ namespace AssetManager.R2WebReferences {
         {
             LockOrderForWarehouseRequest inValue = new LockOrderForWarehouseRequest();
             inValue.serviceMethodParams = serviceMethodParams;
-            return ((R2WebReferences.IR2Service)(this)).BeginLockOrderForWarehouse(inValue, callback, asyncState);
+            return ((IR2Service)(this)).BeginLockOrderForWarehouse(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        LockOrderForWarehouseResponse R2WebReferences.IR2Service.EndLockOrderForWarehouse(System.IAsyncResult result)
+        LockOrderForWarehouseResponse IR2Service.EndLockOrderForWarehouse(System.IAsyncResult result)
         {
             return base.Channel.EndLockOrderForWarehouse(result);
         }
@@ -329,7 +329,7 @@ namespace AssetManager.R2WebReferences {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private QuavoTra.Infrastructure.OperationResultOfboolean EndLockOrderForWarehouse(System.IAsyncResult result)
         {
-            R2WebReferences.LockOrderForWarehouseResponse retVal = ((R2WebReferences.IR2Service)(this)).EndLockOrderForWarehouse(result);
+            LockOrderForWarehouseResponse retVal = ((IR2Service)(this)).EndLockOrderForWarehouse(result);
             return retVal.LockOrderForWarehouseResult;
         }
 
@@ -374,7 +374,7 @@ namespace AssetManager.R2WebReferences {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult R2WebReferences.IR2Service.BeginUnlockOrderForWarehouse(UnlockOrderForWarehouseRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginUnlockOrderForWarehouse(UnlockOrderForWarehouseRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginUnlockOrderForWarehouse(request, callback, asyncState);
         }
@@ -384,11 +384,11 @@ namespace AssetManager.R2WebReferences {
         {
             UnlockOrderForWarehouseRequest inValue = new UnlockOrderForWarehouseRequest();
             inValue.serviceMethodParams = serviceMethodParams;
-            return ((R2WebReferences.IR2Service)(this)).BeginUnlockOrderForWarehouse(inValue, callback, asyncState);
+            return ((IR2Service)(this)).BeginUnlockOrderForWarehouse(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        UnlockOrderForWarehouseResponse R2WebReferences.IR2Service.EndUnlockOrderForWarehouse(System.IAsyncResult result)
+        UnlockOrderForWarehouseResponse IR2Service.EndUnlockOrderForWarehouse(System.IAsyncResult result)
         {
             return base.Channel.EndUnlockOrderForWarehouse(result);
         }
@@ -396,7 +396,7 @@ namespace AssetManager.R2WebReferences {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private QuavoTra.Infrastructure.OperationResultOfboolean EndUnlockOrderForWarehouse(System.IAsyncResult result)
         {
-            R2WebReferences.UnlockOrderForWarehouseResponse retVal = ((R2WebReferences.IR2Service)(this)).EndUnlockOrderForWarehouse(result);
+            UnlockOrderForWarehouseResponse retVal = ((IR2Service)(this)).EndUnlockOrderForWarehouse(result);
             return retVal.UnlockOrderForWarehouseResult;
         }
 
@@ -441,7 +441,7 @@ namespace AssetManager.R2WebReferences {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult R2WebReferences.IR2Service.BeginFillItem(FillItemRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginFillItem(FillItemRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginFillItem(request, callback, asyncState);
         }
@@ -451,11 +451,11 @@ namespace AssetManager.R2WebReferences {
         {
             FillItemRequest inValue = new FillItemRequest();
             inValue.serviceMethodParams = serviceMethodParams;
-            return ((R2WebReferences.IR2Service)(this)).BeginFillItem(inValue, callback, asyncState);
+            return ((IR2Service)(this)).BeginFillItem(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FillItemResponse R2WebReferences.IR2Service.EndFillItem(System.IAsyncResult result)
+        FillItemResponse IR2Service.EndFillItem(System.IAsyncResult result)
         {
             return base.Channel.EndFillItem(result);
         }
@@ -463,7 +463,7 @@ namespace AssetManager.R2WebReferences {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private QuavoTra.Infrastructure.OperationResultOflong EndFillItem(System.IAsyncResult result)
         {
-            R2WebReferences.FillItemResponse retVal = ((R2WebReferences.IR2Service)(this)).EndFillItem(result);
+            FillItemResponse retVal = ((IR2Service)(this)).EndFillItem(result);
             return retVal.FillItemResult;
         }
 
@@ -508,7 +508,7 @@ namespace AssetManager.R2WebReferences {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult R2WebReferences.IR2Service.BeginDispatchItem(DispatchItemRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginDispatchItem(DispatchItemRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginDispatchItem(request, callback, asyncState);
         }
@@ -518,11 +518,11 @@ namespace AssetManager.R2WebReferences {
         {
             DispatchItemRequest inValue = new DispatchItemRequest();
             inValue.serviceMethodParams = serviceMethodParams;
-            return ((R2WebReferences.IR2Service)(this)).BeginDispatchItem(inValue, callback, asyncState);
+            return ((IR2Service)(this)).BeginDispatchItem(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DispatchItemResponse R2WebReferences.IR2Service.EndDispatchItem(System.IAsyncResult result)
+        DispatchItemResponse IR2Service.EndDispatchItem(System.IAsyncResult result)
         {
             return base.Channel.EndDispatchItem(result);
         }
@@ -530,7 +530,7 @@ namespace AssetManager.R2WebReferences {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private QuavoTra.Infrastructure.OperationResultOfboolean EndDispatchItem(System.IAsyncResult result)
         {
-            R2WebReferences.DispatchItemResponse retVal = ((R2WebReferences.IR2Service)(this)).EndDispatchItem(result);
+            DispatchItemResponse retVal = ((IR2Service)(this)).EndDispatchItem(result);
             return retVal.DispatchItemResult;
         }
     }

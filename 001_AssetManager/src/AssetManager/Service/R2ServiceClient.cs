@@ -1,5 +1,4 @@
-namespace AssetManager.Service {
-    using AssetManager.Models;
+namespace AssetManager {
     using QuavoTra.Infrastructure;
     using QuavoTra.Infrastructure.ServiceMethodParameters;
     using System;
@@ -9,7 +8,7 @@ namespace AssetManager.Service {
     using System.Xml.Serialization;
     
     
-    public partial class R2ServiceClient : System.ServiceModel.ClientBase<AssetManager.Service.IR2Service>, AssetManager.Service.IR2Service {
+    public partial class R2ServiceClient : System.ServiceModel.ClientBase<IR2Service>, IR2Service {
         
         /// <summary>
         /// Runs as the completion callback that ClientBase.InvokeAsync posts back through the
@@ -69,14 +68,14 @@ namespace AssetManager.Service {
         /// UpdatePickupNotificationAsync and its Completed event.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AssetManager.Service.IR2Service.BeginUpdatePickupNotification(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IR2Service.BeginUpdatePickupNotification(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
             // Accessing base.Channel makes ClientBase create its channel on first use. The call
             // goes out over the endpoint configured for this client.
             return base.Channel.BeginUpdatePickupNotification(serviceMethodParams, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        QuavoTra.Infrastructure.OperationResultOfboolean AssetManager.Service.IR2Service.EndUpdatePickupNotification(System.IAsyncResult result) {
+        QuavoTra.Infrastructure.OperationResultOfboolean IR2Service.EndUpdatePickupNotification(System.IAsyncResult result) {
             // End returns the operation's result object. Any fault or communication error from the
             // call is thrown here, and InvokeAsync catches it and places it in the completed
             // event's Error.
@@ -92,7 +91,7 @@ namespace AssetManager.Service {
             QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams = ((QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams)(inValues[0]));
             // The cast to IR2Service is required because BeginUpdatePickupNotification is an
             // explicit interface implementation and cannot be reached through this directly.
-            return ((AssetManager.Service.IR2Service)(this)).BeginUpdatePickupNotification(serviceMethodParams, callback, asyncState);
+            return ((IR2Service)(this)).BeginUpdatePickupNotification(serviceMethodParams, callback, asyncState);
         }
         
         /// <summary>
@@ -100,7 +99,7 @@ namespace AssetManager.Service {
         /// output to the completed callback only as object[] Results.
         /// </summary>
         private object[] OnEndUpdatePickupNotification(System.IAsyncResult result) {
-            QuavoTra.Infrastructure.OperationResultOfboolean retVal = ((AssetManager.Service.IR2Service)(this)).EndUpdatePickupNotification(result);
+            QuavoTra.Infrastructure.OperationResultOfboolean retVal = ((IR2Service)(this)).EndUpdatePickupNotification(result);
             return new object[] {
                     retVal};
         }
@@ -149,12 +148,12 @@ namespace AssetManager.Service {
         /// sent by the back-end. Nothing on the client side sends mail.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AssetManager.Service.IR2Service.BeginSendPickupNotificationEmail(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IR2Service.BeginSendPickupNotificationEmail(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSendPickupNotificationEmail(serviceMethodParams, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        QuavoTra.Infrastructure.OperationResultOfboolean AssetManager.Service.IR2Service.EndSendPickupNotificationEmail(System.IAsyncResult result) {
+        QuavoTra.Infrastructure.OperationResultOfboolean IR2Service.EndSendPickupNotificationEmail(System.IAsyncResult result) {
             return base.Channel.EndSendPickupNotificationEmail(result);
         }
         
@@ -164,7 +163,7 @@ namespace AssetManager.Service {
         /// </summary>
         private System.IAsyncResult OnBeginSendPickupNotificationEmail(object[] inValues, System.AsyncCallback callback, object asyncState) {
             QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams = ((QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams)(inValues[0]));
-            return ((AssetManager.Service.IR2Service)(this)).BeginSendPickupNotificationEmail(serviceMethodParams, callback, asyncState);
+            return ((IR2Service)(this)).BeginSendPickupNotificationEmail(serviceMethodParams, callback, asyncState);
         }
         
         /// <summary>
@@ -173,7 +172,7 @@ namespace AssetManager.Service {
         /// SendPickupNotificationEmailAsync.
         /// </summary>
         private object[] OnEndSendPickupNotificationEmail(System.IAsyncResult result) {
-            QuavoTra.Infrastructure.OperationResultOfboolean retVal = ((AssetManager.Service.IR2Service)(this)).EndSendPickupNotificationEmail(result);
+            QuavoTra.Infrastructure.OperationResultOfboolean retVal = ((IR2Service)(this)).EndSendPickupNotificationEmail(result);
             return new object[] {
                     retVal};
         }
@@ -212,7 +211,7 @@ namespace AssetManager.Service {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AssetManager.Service.IR2Service.BeginCreatePickupNotificationDetails(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IR2Service.BeginCreatePickupNotificationDetails(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreatePickupNotificationDetails(serviceMethodParams, callback, asyncState);
         }
         
@@ -222,7 +221,7 @@ namespace AssetManager.Service {
         /// CreatePickupNotificationDetailsCompleted receive that long-valued result.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        QuavoTra.Infrastructure.OperationResultOflong AssetManager.Service.IR2Service.EndCreatePickupNotificationDetails(System.IAsyncResult result) {
+        QuavoTra.Infrastructure.OperationResultOflong IR2Service.EndCreatePickupNotificationDetails(System.IAsyncResult result) {
             return base.Channel.EndCreatePickupNotificationDetails(result);
         }
         
@@ -232,7 +231,7 @@ namespace AssetManager.Service {
         /// </summary>
         private System.IAsyncResult OnBeginCreatePickupNotificationDetails(object[] inValues, System.AsyncCallback callback, object asyncState) {
             QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams = ((QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams)(inValues[0]));
-            return ((AssetManager.Service.IR2Service)(this)).BeginCreatePickupNotificationDetails(serviceMethodParams, callback, asyncState);
+            return ((IR2Service)(this)).BeginCreatePickupNotificationDetails(serviceMethodParams, callback, asyncState);
         }
         
         /// <summary>
@@ -240,7 +239,7 @@ namespace AssetManager.Service {
         /// CreatePickupNotificationDetailsCompletedEventArgs.
         /// </summary>
         private object[] OnEndCreatePickupNotificationDetails(System.IAsyncResult result) {
-            QuavoTra.Infrastructure.OperationResultOflong retVal = ((AssetManager.Service.IR2Service)(this)).EndCreatePickupNotificationDetails(result);
+            QuavoTra.Infrastructure.OperationResultOflong retVal = ((IR2Service)(this)).EndCreatePickupNotificationDetails(result);
             return new object[] {
                     retVal};
         }
@@ -275,7 +274,7 @@ namespace AssetManager.Service {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AssetManager.Service.IR2Service.BeginUploadAudio(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IR2Service.BeginUploadAudio(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUploadAudio(serviceMethodParams, callback, asyncState);
         }
         
@@ -284,7 +283,7 @@ namespace AssetManager.Service {
         /// a record object back rather than a plain flag.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        QuavoTra.Infrastructure.OperationResultOfAudioCatalogRecordAbW9Kemw AssetManager.Service.IR2Service.EndUploadAudio(System.IAsyncResult result) {
+        QuavoTra.Infrastructure.OperationResultOfAudioCatalogRecordAbW9Kemw IR2Service.EndUploadAudio(System.IAsyncResult result) {
             return base.Channel.EndUploadAudio(result);
         }
         
@@ -294,7 +293,7 @@ namespace AssetManager.Service {
         /// </summary>
         private System.IAsyncResult OnBeginUploadAudio(object[] inValues, System.AsyncCallback callback, object asyncState) {
             QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams = ((QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams)(inValues[0]));
-            return ((AssetManager.Service.IR2Service)(this)).BeginUploadAudio(serviceMethodParams, callback, asyncState);
+            return ((IR2Service)(this)).BeginUploadAudio(serviceMethodParams, callback, asyncState);
         }
         
         /// <summary>
@@ -302,7 +301,7 @@ namespace AssetManager.Service {
         /// UploadAudioCompletedEventArgs.Error.
         /// </summary>
         private object[] OnEndUploadAudio(System.IAsyncResult result) {
-            QuavoTra.Infrastructure.OperationResultOfAudioCatalogRecordAbW9Kemw retVal = ((AssetManager.Service.IR2Service)(this)).EndUploadAudio(result);
+            QuavoTra.Infrastructure.OperationResultOfAudioCatalogRecordAbW9Kemw retVal = ((IR2Service)(this)).EndUploadAudio(result);
             return new object[] {
                     retVal};
         }
@@ -337,12 +336,12 @@ namespace AssetManager.Service {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AssetManager.Service.IR2Service.BeginDeleteAudio(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IR2Service.BeginDeleteAudio(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteAudio(serviceMethodParams, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        QuavoTra.Infrastructure.OperationResultOfboolean AssetManager.Service.IR2Service.EndDeleteAudio(System.IAsyncResult result) {
+        QuavoTra.Infrastructure.OperationResultOfboolean IR2Service.EndDeleteAudio(System.IAsyncResult result) {
             return base.Channel.EndDeleteAudio(result);
         }
         
@@ -351,11 +350,11 @@ namespace AssetManager.Service {
         /// </summary>
         private System.IAsyncResult OnBeginDeleteAudio(object[] inValues, System.AsyncCallback callback, object asyncState) {
             QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams = ((QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams)(inValues[0]));
-            return ((AssetManager.Service.IR2Service)(this)).BeginDeleteAudio(serviceMethodParams, callback, asyncState);
+            return ((IR2Service)(this)).BeginDeleteAudio(serviceMethodParams, callback, asyncState);
         }
         
         private object[] OnEndDeleteAudio(System.IAsyncResult result) {
-            QuavoTra.Infrastructure.OperationResultOfboolean retVal = ((AssetManager.Service.IR2Service)(this)).EndDeleteAudio(result);
+            QuavoTra.Infrastructure.OperationResultOfboolean retVal = ((IR2Service)(this)).EndDeleteAudio(result);
             return new object[] {
                     retVal};
         }
@@ -390,7 +389,7 @@ namespace AssetManager.Service {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AssetManager.Service.IR2Service.BeginGetAttachmentFileReferences(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IR2Service.BeginGetAttachmentFileReferences(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAttachmentFileReferences(serviceMethodParams, callback, asyncState);
         }
         
@@ -400,17 +399,17 @@ namespace AssetManager.Service {
         /// GetAttachmentDataAsync.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        QuavoTra.Infrastructure.OperationResultOfArrayOfAttachmentFileReferenceAbW9Kemw AssetManager.Service.IR2Service.EndGetAttachmentFileReferences(System.IAsyncResult result) {
+        QuavoTra.Infrastructure.OperationResultOfArrayOfAttachmentFileReferenceAbW9Kemw IR2Service.EndGetAttachmentFileReferences(System.IAsyncResult result) {
             return base.Channel.EndGetAttachmentFileReferences(result);
         }
         
         private System.IAsyncResult OnBeginGetAttachmentFileReferences(object[] inValues, System.AsyncCallback callback, object asyncState) {
             QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams = ((QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams)(inValues[0]));
-            return ((AssetManager.Service.IR2Service)(this)).BeginGetAttachmentFileReferences(serviceMethodParams, callback, asyncState);
+            return ((IR2Service)(this)).BeginGetAttachmentFileReferences(serviceMethodParams, callback, asyncState);
         }
         
         private object[] OnEndGetAttachmentFileReferences(System.IAsyncResult result) {
-            QuavoTra.Infrastructure.OperationResultOfArrayOfAttachmentFileReferenceAbW9Kemw retVal = ((AssetManager.Service.IR2Service)(this)).EndGetAttachmentFileReferences(result);
+            QuavoTra.Infrastructure.OperationResultOfArrayOfAttachmentFileReferenceAbW9Kemw retVal = ((IR2Service)(this)).EndGetAttachmentFileReferences(result);
             return new object[] {
                     retVal};
         }
@@ -445,7 +444,7 @@ namespace AssetManager.Service {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AssetManager.Service.IR2Service.BeginGetAttachmentData(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IR2Service.BeginGetAttachmentData(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAttachmentData(serviceMethodParams, callback, asyncState);
         }
         
@@ -453,17 +452,17 @@ namespace AssetManager.Service {
         /// The attachment payload comes back wrapped in OperationResultOfAttachmentDataAbW9Kemw.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        QuavoTra.Infrastructure.OperationResultOfAttachmentDataAbW9Kemw AssetManager.Service.IR2Service.EndGetAttachmentData(System.IAsyncResult result) {
+        QuavoTra.Infrastructure.OperationResultOfAttachmentDataAbW9Kemw IR2Service.EndGetAttachmentData(System.IAsyncResult result) {
             return base.Channel.EndGetAttachmentData(result);
         }
         
         private System.IAsyncResult OnBeginGetAttachmentData(object[] inValues, System.AsyncCallback callback, object asyncState) {
             QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams = ((QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams)(inValues[0]));
-            return ((AssetManager.Service.IR2Service)(this)).BeginGetAttachmentData(serviceMethodParams, callback, asyncState);
+            return ((IR2Service)(this)).BeginGetAttachmentData(serviceMethodParams, callback, asyncState);
         }
         
         private object[] OnEndGetAttachmentData(System.IAsyncResult result) {
-            QuavoTra.Infrastructure.OperationResultOfAttachmentDataAbW9Kemw retVal = ((AssetManager.Service.IR2Service)(this)).EndGetAttachmentData(result);
+            QuavoTra.Infrastructure.OperationResultOfAttachmentDataAbW9Kemw retVal = ((IR2Service)(this)).EndGetAttachmentData(result);
             return new object[] {
                     retVal};
         }
@@ -498,12 +497,12 @@ namespace AssetManager.Service {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AssetManager.Service.IR2Service.BeginUpdateAssetMeterReadings(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IR2Service.BeginUpdateAssetMeterReadings(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateAssetMeterReadings(serviceMethodParams, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        QuavoTra.Infrastructure.OperationResultOfboolean AssetManager.Service.IR2Service.EndUpdateAssetMeterReadings(System.IAsyncResult result) {
+        QuavoTra.Infrastructure.OperationResultOfboolean IR2Service.EndUpdateAssetMeterReadings(System.IAsyncResult result) {
             return base.Channel.EndUpdateAssetMeterReadings(result);
         }
         
@@ -512,11 +511,11 @@ namespace AssetManager.Service {
         /// </summary>
         private System.IAsyncResult OnBeginUpdateAssetMeterReadings(object[] inValues, System.AsyncCallback callback, object asyncState) {
             QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams = ((QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams)(inValues[0]));
-            return ((AssetManager.Service.IR2Service)(this)).BeginUpdateAssetMeterReadings(serviceMethodParams, callback, asyncState);
+            return ((IR2Service)(this)).BeginUpdateAssetMeterReadings(serviceMethodParams, callback, asyncState);
         }
         
         private object[] OnEndUpdateAssetMeterReadings(System.IAsyncResult result) {
-            QuavoTra.Infrastructure.OperationResultOfboolean retVal = ((AssetManager.Service.IR2Service)(this)).EndUpdateAssetMeterReadings(result);
+            QuavoTra.Infrastructure.OperationResultOfboolean retVal = ((IR2Service)(this)).EndUpdateAssetMeterReadings(result);
             return new object[] {
                     retVal};
         }
@@ -552,7 +551,7 @@ namespace AssetManager.Service {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AssetManager.Service.IR2Service.BeginGetAssetTrackerTypes(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IR2Service.BeginGetAssetTrackerTypes(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAssetTrackerTypes(serviceMethodParams, callback, asyncState);
         }
         
@@ -561,7 +560,7 @@ namespace AssetManager.Service {
         /// types.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        QuavoTra.Infrastructure.OperationResultOfArrayOfAssetTrackerTypeAbW9Kemw AssetManager.Service.IR2Service.EndGetAssetTrackerTypes(System.IAsyncResult result) {
+        QuavoTra.Infrastructure.OperationResultOfArrayOfAssetTrackerTypeAbW9Kemw IR2Service.EndGetAssetTrackerTypes(System.IAsyncResult result) {
             return base.Channel.EndGetAssetTrackerTypes(result);
         }
         
@@ -571,7 +570,7 @@ namespace AssetManager.Service {
         /// </summary>
         private System.IAsyncResult OnBeginGetAssetTrackerTypes(object[] inValues, System.AsyncCallback callback, object asyncState) {
             QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams = ((QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams)(inValues[0]));
-            return ((AssetManager.Service.IR2Service)(this)).BeginGetAssetTrackerTypes(serviceMethodParams, callback, asyncState);
+            return ((IR2Service)(this)).BeginGetAssetTrackerTypes(serviceMethodParams, callback, asyncState);
         }
         
         /// <summary>
@@ -579,7 +578,7 @@ namespace AssetManager.Service {
         /// adapters.
         /// </summary>
         private object[] OnEndGetAssetTrackerTypes(System.IAsyncResult result) {
-            QuavoTra.Infrastructure.OperationResultOfArrayOfAssetTrackerTypeAbW9Kemw retVal = ((AssetManager.Service.IR2Service)(this)).EndGetAssetTrackerTypes(result);
+            QuavoTra.Infrastructure.OperationResultOfArrayOfAssetTrackerTypeAbW9Kemw retVal = ((IR2Service)(this)).EndGetAssetTrackerTypes(result);
             return new object[] {
                     retVal};
         }

@@ -1,4 +1,4 @@
-namespace AssetManager.ServiceR2 {
+namespace AssetManager {
     using System;
     
     

@@ -1,4 +1,4 @@
-namespace MireDex.MauiApp
+namespace AssetManager
 {
 
     public partial class R2ServiceClient : System.ServiceModel.ClientBase<IR2Service>, IR2Service

@@ -1,9 +1,10 @@
-namespace QuavoTra.Infrastructure
+namespace AssetManager
 {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.ServiceModel;
+    using QuavoTra.Infrastructure;
     using QuavoTra.Infrastructure.ServiceMethodParameters;
 
     [DebuggerStepThrough()]

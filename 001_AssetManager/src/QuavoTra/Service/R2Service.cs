@@ -1,4 +1,4 @@
-namespace QuavoTra.Service
+namespace AssetManager
 {
     using System.Diagnostics;
     using System.Runtime.Serialization;

@@ -1,4 +1,4 @@
-namespace AssetManager.Services.R2
+namespace AssetManager
 {
     public partial class R2ServiceClient : System.ServiceModel.ClientBase<IR2Service>, IR2Service
     {
@@ -72,7 +72,7 @@ namespace AssetManager.Services.R2
         /// private overload below builds that wrapper from the bare parameters.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IR2Service.BeginManageScheduledWorkOrders(AssetManager.Services.R2.ManageScheduledWorkOrdersRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginManageScheduledWorkOrders(ManageScheduledWorkOrdersRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginManageScheduledWorkOrders(request, callback, asyncState);
         }
@@ -83,7 +83,7 @@ namespace AssetManager.Services.R2
             // The service contract takes a message wrapper, so the bare parameters are wrapped
             // here and the call goes through the interface cast to reach the explicit member
             // above.
-            AssetManager.Services.R2.ManageScheduledWorkOrdersRequest inValue = new AssetManager.Services.R2.ManageScheduledWorkOrdersRequest();
+            ManageScheduledWorkOrdersRequest inValue = new ManageScheduledWorkOrdersRequest();
             inValue.serviceMethodParams = serviceMethodParams;
             // The cast is needed because the explicit implementation cannot be called through this
             // class directly; without it the call would bind to this private overload and recurse.
@@ -91,7 +91,7 @@ namespace AssetManager.Services.R2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AssetManager.Services.R2.ManageScheduledWorkOrdersResponse IR2Service.EndManageScheduledWorkOrders(System.IAsyncResult result)
+        ManageScheduledWorkOrdersResponse IR2Service.EndManageScheduledWorkOrders(System.IAsyncResult result)
         {
             return base.Channel.EndManageScheduledWorkOrders(result);
         }
@@ -160,7 +160,7 @@ namespace AssetManager.Services.R2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IR2Service.BeginGetOrderPickListDoc(AssetManager.Services.R2.GetOrderPickListDocRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginGetOrderPickListDoc(GetOrderPickListDocRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetOrderPickListDoc(request, callback, asyncState);
         }
@@ -168,13 +168,13 @@ namespace AssetManager.Services.R2
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetOrderPickListDoc(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState)
         {
-            AssetManager.Services.R2.GetOrderPickListDocRequest inValue = new AssetManager.Services.R2.GetOrderPickListDocRequest();
+            GetOrderPickListDocRequest inValue = new GetOrderPickListDocRequest();
             inValue.serviceMethodParams = serviceMethodParams;
             return ((IR2Service)(this)).BeginGetOrderPickListDoc(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AssetManager.Services.R2.GetOrderPickListDocResponse IR2Service.EndGetOrderPickListDoc(System.IAsyncResult result)
+        GetOrderPickListDocResponse IR2Service.EndGetOrderPickListDoc(System.IAsyncResult result)
         {
             return base.Channel.EndGetOrderPickListDoc(result);
         }
@@ -235,7 +235,7 @@ namespace AssetManager.Services.R2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IR2Service.BeginUpdateContractLine(AssetManager.Services.R2.UpdateContractLineRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginUpdateContractLine(UpdateContractLineRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginUpdateContractLine(request, callback, asyncState);
         }
@@ -243,13 +243,13 @@ namespace AssetManager.Services.R2
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginUpdateContractLine(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState)
         {
-            AssetManager.Services.R2.UpdateContractLineRequest inValue = new AssetManager.Services.R2.UpdateContractLineRequest();
+            UpdateContractLineRequest inValue = new UpdateContractLineRequest();
             inValue.serviceMethodParams = serviceMethodParams;
             return ((IR2Service)(this)).BeginUpdateContractLine(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AssetManager.Services.R2.UpdateContractLineResponse IR2Service.EndUpdateContractLine(System.IAsyncResult result)
+        UpdateContractLineResponse IR2Service.EndUpdateContractLine(System.IAsyncResult result)
         {
             return base.Channel.EndUpdateContractLine(result);
         }
@@ -310,7 +310,7 @@ namespace AssetManager.Services.R2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IR2Service.BeginGetGenericIID(AssetManager.Services.R2.GetGenericIIDRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginGetGenericIID(GetGenericIIDRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetGenericIID(request, callback, asyncState);
         }
@@ -318,13 +318,13 @@ namespace AssetManager.Services.R2
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetGenericIID(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState)
         {
-            AssetManager.Services.R2.GetGenericIIDRequest inValue = new AssetManager.Services.R2.GetGenericIIDRequest();
+            GetGenericIIDRequest inValue = new GetGenericIIDRequest();
             inValue.serviceMethodParams = serviceMethodParams;
             return ((IR2Service)(this)).BeginGetGenericIID(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AssetManager.Services.R2.GetGenericIIDResponse IR2Service.EndGetGenericIID(System.IAsyncResult result)
+        GetGenericIIDResponse IR2Service.EndGetGenericIID(System.IAsyncResult result)
         {
             return base.Channel.EndGetGenericIID(result);
         }
@@ -385,7 +385,7 @@ namespace AssetManager.Services.R2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IR2Service.BeginGetLaborSchedule(AssetManager.Services.R2.GetLaborScheduleRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginGetLaborSchedule(GetLaborScheduleRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetLaborSchedule(request, callback, asyncState);
         }
@@ -393,13 +393,13 @@ namespace AssetManager.Services.R2
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetLaborSchedule(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState)
         {
-            AssetManager.Services.R2.GetLaborScheduleRequest inValue = new AssetManager.Services.R2.GetLaborScheduleRequest();
+            GetLaborScheduleRequest inValue = new GetLaborScheduleRequest();
             inValue.serviceMethodParams = serviceMethodParams;
             return ((IR2Service)(this)).BeginGetLaborSchedule(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AssetManager.Services.R2.GetLaborScheduleResponse IR2Service.EndGetLaborSchedule(System.IAsyncResult result)
+        GetLaborScheduleResponse IR2Service.EndGetLaborSchedule(System.IAsyncResult result)
         {
             return base.Channel.EndGetLaborSchedule(result);
         }
@@ -460,7 +460,7 @@ namespace AssetManager.Services.R2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IR2Service.BeginAddLaborTimeCapture(AssetManager.Services.R2.AddLaborTimeCaptureRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginAddLaborTimeCapture(AddLaborTimeCaptureRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginAddLaborTimeCapture(request, callback, asyncState);
         }
@@ -468,13 +468,13 @@ namespace AssetManager.Services.R2
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginAddLaborTimeCapture(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState)
         {
-            AssetManager.Services.R2.AddLaborTimeCaptureRequest inValue = new AssetManager.Services.R2.AddLaborTimeCaptureRequest();
+            AddLaborTimeCaptureRequest inValue = new AddLaborTimeCaptureRequest();
             inValue.serviceMethodParams = serviceMethodParams;
             return ((IR2Service)(this)).BeginAddLaborTimeCapture(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AssetManager.Services.R2.AddLaborTimeCaptureResponse IR2Service.EndAddLaborTimeCapture(System.IAsyncResult result)
+        AddLaborTimeCaptureResponse IR2Service.EndAddLaborTimeCapture(System.IAsyncResult result)
         {
             return base.Channel.EndAddLaborTimeCapture(result);
         }
@@ -535,7 +535,7 @@ namespace AssetManager.Services.R2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IR2Service.BeginReceiveAll(AssetManager.Services.R2.ReceiveAllRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginReceiveAll(ReceiveAllRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginReceiveAll(request, callback, asyncState);
         }
@@ -543,13 +543,13 @@ namespace AssetManager.Services.R2
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginReceiveAll(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams, System.AsyncCallback callback, object asyncState)
         {
-            AssetManager.Services.R2.ReceiveAllRequest inValue = new AssetManager.Services.R2.ReceiveAllRequest();
+            ReceiveAllRequest inValue = new ReceiveAllRequest();
             inValue.serviceMethodParams = serviceMethodParams;
             return ((IR2Service)(this)).BeginReceiveAll(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AssetManager.Services.R2.ReceiveAllResponse IR2Service.EndReceiveAll(System.IAsyncResult result)
+        ReceiveAllResponse IR2Service.EndReceiveAll(System.IAsyncResult result)
         {
             return base.Channel.EndReceiveAll(result);
         }
@@ -609,7 +609,7 @@ namespace AssetManager.Services.R2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IR2Service.BeginGetDeliveryReceiptDoc(AssetManager.Services.R2.GetDeliveryReceiptDocRequest request, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IR2Service.BeginGetDeliveryReceiptDoc(GetDeliveryReceiptDocRequest request, System.AsyncCallback callback, object asyncState)
         {
             // Only the channel forward exists for this operation in this part of the class; it
             // passes the wrapped request through unchanged.

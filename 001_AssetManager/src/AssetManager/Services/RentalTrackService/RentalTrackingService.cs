@@ -1,7 +1,6 @@
-namespace AssetManager.Services.RentalTrackService
+namespace AssetManager
 {
     #region Usings
-    using RentalTrackingServices;
     using System.ComponentModel;
     using System.Diagnostics;
     using QuavoTra.Infrastructure;
