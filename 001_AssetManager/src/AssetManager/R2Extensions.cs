@@ -559,7 +559,7 @@ namespace AssetManager
                 {
                     if (value.SecondaryStatus.HasValue)
                     {
-                        switch (value.SecondaryStatus.Value)
+                        switch ((AssetServiceStatus)value.SecondaryStatus.Value)
                         {
                             case AssetServiceStatus.InService: retValue = @"In-Service"; break;
                             case AssetServiceStatus.OffRent: retValue = @"Off-Rent"; break;
@@ -633,7 +633,7 @@ namespace AssetManager
                 {
                     if (value.SecondaryStatus.HasValue)
                     {
-                        switch (value.SecondaryStatus.Value)
+                        switch ((AssetServiceStatus)value.SecondaryStatus.Value)
                         {
                             case AssetServiceStatus.InService: retValue = @"InSrvc"; break;
                             case AssetServiceStatus.OffRent: retValue = @"OffRent"; break;

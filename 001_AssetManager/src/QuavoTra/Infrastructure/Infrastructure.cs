@@ -1,3 +1,6 @@
+// AssetService.* are the web reference's names for these business objects in QuavoTra.Infrastructure.BusinessObjects.
+using AssetService = QuavoTra.Infrastructure.BusinessObjects;
+
 namespace QuavoTra.Infrastructure {
     using System;
     using System.ServiceModel;

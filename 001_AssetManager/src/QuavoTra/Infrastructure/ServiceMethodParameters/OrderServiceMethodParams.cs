@@ -37,6 +37,8 @@ namespace QuavoTra.Infrastructure.ServiceMethodParameters
 
         private long CrewAssignedDailyHoursIIDField;
 
+        private QuavoTra.Infrastructure.BusinessObjects.Site CurrentSiteField;
+
         private string CustomerField;
 
         private string CustomerIDField;
@@ -314,6 +316,16 @@ namespace QuavoTra.Infrastructure.ServiceMethodParameters
             }
             set {
                 this.CrewAssignedDailyHoursIIDField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public QuavoTra.Infrastructure.BusinessObjects.Site CurrentSite {
+            get {
+                return this.CurrentSiteField;
+            }
+            set {
+                this.CurrentSiteField = value;
             }
         }
 
