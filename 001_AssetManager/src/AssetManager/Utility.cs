@@ -416,9 +416,11 @@ namespace AssetManager
                 ZXingScannerPage scanPage = new ZXingScannerPage();
                 scanPage.Title = title;
                 // Scanning stops first so one barcode fires once, then the page pops and the
-                // callback runs on the UI thread.
+                // callback runs on the UI thread. Results the camera had already queued arrive
+                // after IsScanning is false and are dropped, so the page pops only once.
                 scanPage.OnScanResult += (result) =>
                 {
+                    if (!scanPage.IsScanning) return;
                     scanPage.IsScanning = false;
                     Device.BeginInvokeOnMainThread(() =>
                     {

@@ -1,6 +1,3 @@
-using AssetManager.Domain.Modules;
-using AssetManager.Infrastructure.ServiceClientMethodParameters;
-using AssetManager.Infrastructure.ServiceClientMethodParameters.R2ServicesClientParams;
 using Newtonsoft.Json;
 
 namespace AssetManager.UICommon

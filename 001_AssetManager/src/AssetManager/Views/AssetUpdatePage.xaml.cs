@@ -1,7 +1,6 @@
 using AssetManager.Classes;
 using AssetManager.ViewModels;
 using QuavoTra.Infrastructure.BusinessObjects;
-using QuavoTra.Infrastructure.BusinessObjects.Payloads;
 using QuavoTra.Infrastructure.ServiceMethodParameters;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ZXing.Net.Mobile.Forms;
 
 namespace AssetManager.Views
 {
@@ -81,7 +79,7 @@ namespace AssetManager.Views
         {
             if (!AssetIDEntry.Text.TrimIsNullOrEmpty())
             {
-                string assetIDToSearch = AssetIDEntry.Text.TrimAssetID().ToUpper();
+                string assetIDToSearch = Utility.TrimAssetID(AssetIDEntry.Text).ToUpper();
 
                 // Re-searching only when the normalized ID changes avoids a service call every
                 // time focus leaves an unchanged field.
@@ -117,7 +115,7 @@ namespace AssetManager.Views
                         AppVariables.R2ServiceClient.GetAssetsCompleted -= eventHandler;
 
                         Device.BeginInvokeOnMainThread(() => {
-                            if (!e1.HasWebServiceException())
+                            if (!Utility.HasWebServiceException(e1))
                             {
                                 if (e1.Result.Success)
                                 {
@@ -235,7 +233,7 @@ namespace AssetManager.Views
                         AppVariables.R2ServiceClient.GetShelvesCompleted -= eventHandler;
 
                         Device.BeginInvokeOnMainThread(() => {
-                            if (!e1.HasWebServiceException())
+                            if (!Utility.HasWebServiceException(e1))
                             {
                                 if (e1.Result.Success)
                                 {
@@ -386,9 +384,9 @@ namespace AssetManager.Views
             {
                 ItemServiceMethodParams serviceMethodParams = new ItemServiceMethodParams
                 {
-                    ManageAssetsAction = (int)QuavoTra.Infrastructure.BusinessObjects.Payloads.ManageAssetsPayload.ActionType.UpdateFields, 
+                    ManageAssetsAction = (int)AssetManager.Enums.ManageAssetsAction.AssetBinAndShelfUpdate, 
                     ScannedAssetsJson = Utility.GetScannedAssetsJson(
-                        new List<string> { AssetIDEntry.Text.TrimAssetID() },
+                        new List<string> { Utility.TrimAssetID(AssetIDEntry.Text) },
                         string.Empty,
                         string.Empty,
                         string.Empty,
@@ -436,7 +434,7 @@ namespace AssetManager.Views
                             HideBusy();
                         }
 
-                        if (e.HasWebServiceException())
+                        if (Utility.HasWebServiceException(e))
                         {
                             Utility.HandleWebServiceExceptions(this, e, "Updating Asset");
                         }
@@ -598,8 +596,10 @@ namespace AssetManager.Views
         void AssetIDCameraScan_Clicked(object sender, EventArgs e)
         {
             Utility.CameraBarcodeScan(this, "Scan Asset ID", (scanResultText) => {
-                // Only the text is set; the lookup runs when the entry loses focus.
+                // The entry does not have focus after the scanner page, so no Unfocused follows:
+                // the lookup is run here, as the shelf scan validates its shelf.
                 AssetIDEntry.Text = scanResultText;
+                AssetIDEntry_Unfocused(AssetIDEntry, EventArgs.Empty);
             });
         }
 

@@ -52,7 +52,7 @@ namespace AssetManager.Views
                     ClearCommand = new Command(() => ClearAction(true)),
                     SubmitCommand = new Command(() => SubmitAction()),
                     BatchLogCommand = new Command(() => BatchLogAction()),
-                    IsShowingSelectOrderButton = AppConfig.GetConfigValue<bool>(nameof(AppConstants.AssetManagerAllowSelectOrder)),
+                    IsShowingSelectOrderButton = AppConfig.GetConfigValue<bool>("AssetManagerAllowSelectOrder", true),
                     IsBinEnabled = true,
                     IsShelfEnabled = true,
                 };
@@ -62,7 +62,7 @@ namespace AssetManager.Views
                 ClearBinSwitch.IsToggled = !m_ViewModel.IsBinEnabled;
                 ClearShelfSwitch.IsToggled = !m_ViewModel.IsShelfEnabled;
 
-                m_RfidSignalrHubUrl = AppConfig.GetConfigValue<string>(nameof(AppConstants.AssetManagerRfidSignalrHubUrl));
+                m_RfidSignalrHubUrl = AppConfig.GetConfigValue<string>("AssetManagerRfidSignalrHubUrl", string.Empty);
                 // The hub is used only when both the URL and a reader ID are set.
                 m_ViewModel.IsConfiguredForRfidHub = (!m_RfidSignalrHubUrl.TrimIsNullOrEmpty() && !AppVariables.RfidReaderId.TrimIsNullOrEmpty());
                 if (m_ViewModel.IsConfiguredForRfidHub)
@@ -332,7 +332,7 @@ namespace AssetManager.Views
 
         private void BinEntry_Completed(object sender, EventArgs e)
         {
-            Utility.SetFocus(ShelfEntry, clearText: true);
+            Utility.SetFocus(ShelfEntry, true);
         }
 
         private void ShelfEntry_Completed(object sender, EventArgs e)
@@ -383,9 +383,9 @@ namespace AssetManager.Views
                     // A new list is passed to the asset list page to collect the IDs removed
                     // there.
                     m_RemovedAssetIDsList = new List<string>();
-                    await Navigation.PushAsync(new AssetListPage(isFromCheckIn: true,
-                        scannedAssetIDList: m_ViewModel.AssetIDList,
-                        removedAssetIDsList: m_RemovedAssetIDsList));
+                    await Navigation.PushAsync(new AssetListPage(true,
+                        m_ViewModel.AssetIDList,
+                        m_RemovedAssetIDsList));
                     m_LastPageLoaded = nameof(AssetListPage);
                 }
                 else
@@ -537,7 +537,7 @@ namespace AssetManager.Views
                 if (m_ViewModel.BatchLogIcon?.File != null)
                 {
                     m_IsLoadingAnotherPage = true;
-                    await Navigation.PushAsync(new BatchLogPage(m_ViewModel.GetBatchList(), isSyncing: false));
+                    await Navigation.PushAsync(new BatchLogPage(m_ViewModel.GetBatchList(), false));
                     m_LastPageLoaded = nameof(BatchLogPage);
                     m_IsLoadingAnotherPage = false;
                 }
@@ -568,7 +568,7 @@ namespace AssetManager.Views
             // return focus to asset id edit field if not connected to hub
             if (!m_ViewModel.IsRfidHubConnected)
             {
-                Utility.SetFocus(AssetIDEditor, clearText: true);
+                Utility.SetFocus(AssetIDEditor, true);
             }
         }
 
@@ -668,7 +668,7 @@ namespace AssetManager.Views
                 if (!listViewBatch.BatchIID.TrimIsNullOrEmpty() || !listViewBatch.BatchID.TrimIsNullOrEmpty())
                 {
                     m_IsLoadingAnotherPage = true;
-                    await Navigation.PushAsync(new BatchDetailsPage(isFromSubmission: true, listViewBatch: listViewBatch));
+                    await Navigation.PushAsync(new BatchDetailsPage(true, listViewBatch));
                     m_IsLoadingAnotherPage = false;
                 }
             }

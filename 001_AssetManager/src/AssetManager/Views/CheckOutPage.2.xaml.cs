@@ -6,9 +6,7 @@ using Xamarin.Forms;
 
 using AssetManager.Classes;
 using AssetManager.Controls;
-using AssetManager.Helpers;
 using AssetManager.ViewModels;
-using AssetManager.WebApi;
 
 namespace AssetManager.Views
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using AssetManager.Controls;
-using AssetManager.Core;
 using AssetManager.Effects;
 using FreshEssentials;
 using Plugin.Segmented.Control;

@@ -302,7 +302,7 @@ namespace AssetManager.Views
                 m_SelectedOrderList = new List<ListViewOrder>();
                 // The order page fills m_SelectedOrderList. OnAppearing reads its first element
                 // once this page shows again.
-                await Navigation.PushAsync(new OrderListPage(ScheduleType.PrepAndDispatch, performAllOtherInitializations: false, selectedOrderList: m_SelectedOrderList));
+                await Navigation.PushAsync(new OrderListPage(ScheduleType.PrepAndDispatch, false, m_SelectedOrderList));
                 // This is set after PushAsync returns. When the user comes back, OnAppearing sees
                 // it and applies the selection.
                 m_LastPageLoaded = "OrderListPage";
@@ -478,7 +478,7 @@ namespace AssetManager.Views
         {
             if (m_ViewModel.IsShowingContainerEntry)
             {
-                Utility.SetFocus(ContainerEntry, selectAll: true);
+                Utility.SetFocus(ContainerEntry, true);
             }
             else
             {
@@ -490,7 +490,7 @@ namespace AssetManager.Views
         {
             if (m_ViewModel.IsBinShelfVisible)
             {
-                Utility.SetFocus(BinEntry, selectAll: true);
+                Utility.SetFocus(BinEntry, true);
             }
             else
             {
@@ -500,7 +500,7 @@ namespace AssetManager.Views
 
         private void BinEntry_Completed(object sender, EventArgs e)
         {
-            Utility.SetFocus(ShelfEntry, selectAll: true);
+            Utility.SetFocus(ShelfEntry, true);
         }
 
         private void ShelfEntry_Completed(object sender, EventArgs e)
@@ -548,7 +548,7 @@ namespace AssetManager.Views
                     m_RemovedAssetIDsList = new List<string>();
                     // The asset page receives the current list and records the IDs the user
                     // removes in m_RemovedAssetIDsList.
-                    await Navigation.PushAsync(new AssetListPage(performAllOtherInitialization: true, assetIDsList: m_ViewModel.AssetIDList, removedAssetIDsList: m_RemovedAssetIDsList));
+                    await Navigation.PushAsync(new AssetListPage(true, m_ViewModel.AssetIDList, m_RemovedAssetIDsList));
                     m_LastPageLoaded = "AssetListPage";
                 }
                 else
@@ -630,21 +630,26 @@ namespace AssetManager.Views
             if (ValidateEntries())
             {
                 // The index maps to the same two actions named in the alert in ValidateEntries.
-                var manageAssetsAction = m_ViewModel.SelectedFillIndex == 0 ? ManageAssetsAction.Fill : ManageAssetsAction.FillShip;
+                var manageAssetsAction = m_ViewModel.SelectedFillIndex == 0 ? ManageAssetsAction.OrderFill : ManageAssetsAction.OrderFillAndShip;
 
                 ItemServiceMethodParams servParms = new ItemServiceMethodParams()
                 {
                     ManageAssetsAction = (int)manageAssetsAction,
                     ScannedAssetsJson = Utility.GetScannedAssetsJson(
                         m_ViewModel.AssetIDList,
-                        containerID: ContainerEntry.Text,
+                        container: ContainerEntry.Text,
                         orderID: OrderNumberEntry.Text,
-                        siteID: AppVariables.CurrentSite?.SiteID,
-                        binID: BinEntry.Text,
-                        shelfID: ShelfEntry.Text,
-                        isAutoFillFlag: m_ViewModel.IsAutoFill,
-                        clearBinFlag: ClearBinSwitch.IsToggled,
-                        clearShelfFlag: ClearShelfSwitch.IsToggled)
+                        eventID: "",
+                        projectID: "",
+                        warehouseSiteID: AppVariables.CurrentSite?.SiteID,
+                        binNumber: BinEntry.Text,
+                        shelf: ShelfEntry.Text,
+                        location: "",
+                        rfid: "",
+                        markQCAssetToINAndAvailable: null,
+                        autoFill: m_ViewModel.IsAutoFill,
+                        clearBin: ClearBinSwitch.IsToggled,
+                        clearShelf: ClearShelfSwitch.IsToggled)
                 };
                 servParms.InitializeCommonParams();
 
@@ -777,7 +782,7 @@ namespace AssetManager.Views
                 if (m_ViewModel.BatchLogIcon?.File != null) // Navigate only if Batch Log Icon is not 0
                 {
                     m_IsLoadingAnotherPage = true;
-                    await Navigation.PushAsync(new BatchLogPage(m_ViewModel.GetBatchList(), performAllOtherInitializations: false));
+                    await Navigation.PushAsync(new BatchLogPage(m_ViewModel.GetBatchList(), false));
                     m_LastPageLoaded = "BatchLogPage";
                     m_IsLoadingAnotherPage = false;
                 }

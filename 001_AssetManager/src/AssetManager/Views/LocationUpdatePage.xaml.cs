@@ -23,7 +23,6 @@ namespace AssetManager.Views
 
         public LocationUpdatePage() : this(false)
         {
-            InitializeComponent();
         }
 
         public LocationUpdatePage(bool performAllOtherInitializations)
@@ -95,9 +94,11 @@ namespace AssetManager.Views
 
             Utility.SetNavigationBarColor(Color.FromHex("#845199"));
             // AssetListPage fills this list with the IDs removed there. Those IDs are taken off
-            // this page's list when it appears again. The list is null until the asset list has
-            // been opened.
+            // this page's list when it appears again, once: the list is then dropped, so returning
+            // from another page does not remove a re-scanned ID again. It is null until the asset
+            // list has been opened.
             m_ViewModel.RemoveFromAssetIDList(m_RemovedAssetIDsList);
+            m_RemovedAssetIDsList = null;
 
             if (m_ViewModel.IsConfiguredForRfidHub && !m_ViewModel.IsRfidHubConnected)
             {
@@ -107,7 +108,7 @@ namespace AssetManager.Views
             }
             else
             {
-                AssetIDEditor.SetFocus(isCloseKeyboardFirst: false);
+                Utility.SetFocus(AssetIDEditor);
             }
         }
 
@@ -252,7 +253,7 @@ namespace AssetManager.Views
         {
             if (!assetID.TrimIsNullOrEmpty())
             {
-                m_ViewModel.AddToAssetIDList(assetID.TrimAssetID());
+                m_ViewModel.AddToAssetIDList(Utility.TrimAssetID(assetID));
                 m_ViewModel.LastAssetID = $"Last Asset ID: {assetID.Trim()}";
             }
             // Camera and RFID input never pass through the editor, so its text is left as it is
@@ -365,8 +366,8 @@ namespace AssetManager.Views
             {
                 ItemServiceMethodParams parameters = new ItemServiceMethodParams()
                 {
-                    ManageAssetsAction = (int)ManageAssetsAction.UpdateAssetLocation,
-                    ScannedAssetsJson = Utility.GetScannedAssetsJson(m_ViewModel.AssetIDList, warehouseSiteID: AppVariables.CurrentSite?.SiteID, bin: BinEntry.Text, shelf: ShelfEntry.Text, location: LocationEntry.Text, markQcInAndAvailable: m_ViewModel.MarkQcInAndAvailable, clearBin: ClearBinSwitch.IsToggled, clearShelf: ClearShelfSwitch.IsToggled)
+                    ManageAssetsAction = (int)AssetManager.Enums.ManageAssetsAction.AssetLocationUpdate,
+                    ScannedAssetsJson = Utility.GetScannedAssetsJson(m_ViewModel.AssetIDList, container: "", orderID: "", eventID: "", projectID: "", warehouseSiteID: AppVariables.CurrentSite?.SiteID, binNumber: BinEntry.Text, shelf: ShelfEntry.Text, location: LocationEntry.Text, rfid: "", markQCAssetToINAndAvailable: m_ViewModel.MarkQcInAndAvailable, clearBin: ClearBinSwitch.IsToggled, clearShelf: ClearShelfSwitch.IsToggled)
                 };
                 parameters.InitializeCommonParams();
 
@@ -488,7 +489,7 @@ namespace AssetManager.Views
             // up over hub scanning.
             if (!m_ViewModel.IsRfidHubConnected)
             {
-                AssetIDEditor.SetFocus(isCloseKeyboardFirst: true);
+                Utility.SetFocus(AssetIDEditor, true);
             }
         }
 

@@ -205,7 +205,7 @@ namespace AssetManager.Views
                         // model and colors are only touched on the main thread.
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            if (!e1.HasWebServiceException() && e1.Result.Success)
+                            if (!Utility.HasWebServiceException(e1) && e1.Result.Success)
                             {
                                 // UserState carries the order number sent with the request;
                                 // replies to older searches are ignored, so only the latest typed
@@ -371,8 +371,8 @@ namespace AssetManager.Views
             {
                 var itemServiceMethodParams = new ItemServiceMethodParams
                 {
-                    ManageAssetsAction = ManageAssetsActionType.ReceiveTransfer,
-                    ScannedAssetsJson = Utility.GetScannedAssetsJson(m_ViewModel.AssetIDList, "", OrderNumberEntry.Text, "", "", AppVariables.CurrentSite?.SiteID, "", "", "", "")
+                    ManageAssetsAction = (int)AssetManager.Enums.ManageAssetsAction.TransferReceive,
+                    ScannedAssetsJson = Utility.GetScannedAssetsJson(m_ViewModel.AssetIDList, "", OrderNumberEntry.Text, "", "", AppVariables.CurrentSite?.SiteID, "", "", "", "", null)
                 };
                 itemServiceMethodParams.InitializeCommonParams();
 
@@ -410,7 +410,7 @@ namespace AssetManager.Views
                             HideBusy();
                         }
 
-                        if (e.HasWebServiceException())
+                        if (Utility.HasWebServiceException(e))
                         {
                             Utility.HandleWebServiceExceptions(this, e, "Receiving Transfer Assets");
                         }
@@ -486,7 +486,7 @@ namespace AssetManager.Views
                 {
                     m_IsLoadingAnotherPage = true;
 
-                    await Navigation.PushAsync(new BatchLogPage(m_ViewModel.GetBatchList()));
+                    await Navigation.PushAsync(new BatchLogPage(m_ViewModel.GetBatchList(), false));
                     m_LastPageLoaded = "BatchLogPage";
 
                     m_IsLoadingAnotherPage = false;

@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using Plugin.Segmented.Event;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using QuavoTra.Classes;
-using QuavoTra.Classes.WebServiceHelpers;
 using QuavoTra.Infrastructure;
 using QuavoTra.Infrastructure.BusinessObjects;
 using QuavoTra.Infrastructure.ServiceMethodParameters;
@@ -543,9 +541,9 @@ namespace AssetManager.Views
         {
             if (ValidateEntries())
             {
-                // Segment 0 ("Fill Only") maps to TransferOut and segment 1 ("Fill And Ship") to
-                // ShipForTransfer.
-                AssetManager.Enums.ManageAssetsAction action = m_ViewModel.SelectedFillIndex == 0 ? AssetManager.Enums.ManageAssetsAction.TransferOut : AssetManager.Enums.ManageAssetsAction.ShipForTransfer;
+                // Segment 0 ("Fill Only") maps to TransferFill and segment 1 ("Fill And Ship") to
+                // TransferFillAndOut.
+                AssetManager.Enums.ManageAssetsAction action = m_ViewModel.SelectedFillIndex == 0 ? AssetManager.Enums.ManageAssetsAction.TransferFill : AssetManager.Enums.ManageAssetsAction.TransferFillAndOut;
 
                 ItemServiceMethodParams myParams = new ItemServiceMethodParams()
                 {
