@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Xamarin.Forms;
-using Position = Xamarin.Forms.PlatformConfiguration.AndroidSpecific.Position;
 
 namespace AssetManager
 {

@@ -4,7 +4,7 @@ namespace AssetManager {
     /// <summary>
     /// Shared colours, icon file names and batch status codes used across pages.
     /// </summary>
-    public static class AppConstants {
+    public static partial class AppConstants {
         public const string NAVBAR_COLOR_DEFAULT = "#2196F3";
 
         /// <summary>

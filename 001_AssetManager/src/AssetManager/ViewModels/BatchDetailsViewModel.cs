@@ -47,6 +47,8 @@ namespace AssetManager.ViewModels
         private Command m_SubmitTaggedCommand;
         private bool m_IsBusy;
         private string m_BusyText;
+        private FileImageSource m_OptionsIcon;
+        private Command m_OptionsCommand;
 
         #endregion  // Fields
 
@@ -292,6 +294,21 @@ namespace AssetManager.ViewModels
         {
             get { return m_BusyText; }
             set { SetValue(ref m_BusyText, value); }
+        }
+
+        /// <summary>
+        /// Bound by the page's toolbar item; the page assigns neither, so the item stays empty.
+        /// </summary>
+        public FileImageSource OptionsIcon
+        {
+            get { return m_OptionsIcon; }
+            set { SetValue(ref m_OptionsIcon, value); }
+        }
+
+        public Command OptionsCommand
+        {
+            get { return m_OptionsCommand; }
+            set { SetValue(ref m_OptionsCommand, value); }
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using AssetManager.Models;
 using AssetManager.ViewModels;
 
 using Xamarin.Forms;
@@ -49,7 +48,7 @@ namespace AssetManager.Views
                 // PushAsync finishes once the new page has been pushed, not when it is closed. The
                 // flag therefore only covers the push itself, and the buttons work again after
                 // returning from the page.
-                await Navigation.PushAsync(new OptionsPage(runningFromActions: true));
+                await Navigation.PushAsync(new OptionsPage(true));
 
                 // The flag must be cleared after the await. Clearing it before the push would let
                 // rapid taps open several pages.
@@ -63,7 +62,7 @@ namespace AssetManager.Views
             {
                 m_IsShowingPage = true;
 
-                await Navigation.PushAsync(new CheckInPage(runningFromActions: true));
+                await Navigation.PushAsync(new CheckInPage(true));
 
                 m_IsShowingPage = false;
             }
@@ -75,7 +74,7 @@ namespace AssetManager.Views
             {
                 m_IsShowingPage = true;
 
-                await Navigation.PushAsync(new CheckOutPage(runningFromActions: true));
+                await Navigation.PushAsync(new CheckOutPage(true));
 
                 m_IsShowingPage = false;
             }
@@ -87,7 +86,7 @@ namespace AssetManager.Views
             {
                 m_IsShowingPage = true;
 
-                await Navigation.PushAsync(new TransferReceivePage(runningFromActions: true));
+                await Navigation.PushAsync(new TransferReceivePage(true));
 
                 m_IsShowingPage = false;
             }
@@ -99,7 +98,7 @@ namespace AssetManager.Views
             {
                 m_IsShowingPage = true;
 
-                await Navigation.PushAsync(new TransferShipPage(runningFromActions: true));
+                await Navigation.PushAsync(new TransferShipPage(true));
 
                 m_IsShowingPage = false;
             }
@@ -111,7 +110,7 @@ namespace AssetManager.Views
             {
                 m_IsShowingPage = true;
 
-                await Navigation.PushAsync(new AssetUpdatePage(runningFromActions: true));
+                await Navigation.PushAsync(new AssetUpdatePage(true));
 
                 m_IsShowingPage = false;
             }
@@ -123,7 +122,7 @@ namespace AssetManager.Views
             {
                 m_IsShowingPage = true;
 
-                await Navigation.PushAsync(new LocationUpdatePage(runningFromActions: true));
+                await Navigation.PushAsync(new LocationUpdatePage(true));
 
                 m_IsShowingPage = false;
             }

@@ -194,14 +194,14 @@ namespace AssetManager.Views
 			if (m_SortColumnLabel != null)
 			{
 				// Clears the glyph from the previously sorted header before the new one gets it.
-				m_SortColumnLabel.Text = m_SortColumnLabel.Text.RemoveSortGlyph();
+				m_SortColumnLabel.Text = Utility.RemoveSortGlyph(m_SortColumnLabel.Text);
 			}
 
 			m_SortColumnLabel = (Label)sender;
 
 			if (m_SortColumnLabel != null && !(m_SortColumnLabel.Text.TrimIsNullOrEmpty()))
 			{
-				m_SortColumnLabel.Text = m_SortColumnLabel.Text.RemoveSortGlyph();
+				m_SortColumnLabel.Text = Utility.RemoveSortGlyph(m_SortColumnLabel.Text);
 
 				if (m_SortColumnLabel == AssetIDColumnLabel)
 				{
@@ -213,7 +213,7 @@ namespace AssetManager.Views
 				}
 
 				// The glyph direction is taken from SortDescending after the sort has updated it.
-				m_SortColumnLabel.Text = m_SortColumnLabel.Text.AddSortGlyph(!(m_ViewModel.SortDescending));
+				m_SortColumnLabel.Text = Utility.AddSortGlyph(m_SortColumnLabel.Text, !(m_ViewModel.SortDescending));
 			}
 		}
 

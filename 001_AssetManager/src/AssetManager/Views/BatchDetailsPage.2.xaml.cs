@@ -1,5 +1,4 @@
 using System;
-using AssetManager.Data.Entities;
 using AssetManager.ValueConverters;
 
 using Xamarin.Forms;
@@ -7,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace AssetManager.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BatchDetailsPage : ContentPage
     {
         // Views for controlling swipe direction
@@ -33,11 +31,6 @@ namespace AssetManager.Views
         private BatchDetailsPage @this;
         private Label AssetIDColumnLabel;
         private Label DescriptionColumnLabel;
-
-        public BatchDetailsPage()
-        {
-            InitializeComponent();
-        }
 
         /// <summary>
         /// Builds the whole page in code and binds it to the view model's properties by name, so
@@ -253,25 +246,6 @@ namespace AssetManager.Views
             // Throws if the style key is missing from the application resources, so every key used
             // here must be defined there.
             return (Style)Application.Current.Resources[key];
-        }
-
-        void ColumnHeader_Clicked(object sender, System.EventArgs e)
-        {
-            if (sender is Label tappedLabel)
-            {
-                // The header text is passed as the sort key, so renaming a header changes which
-                // column the view model sorts.
-                if (this.BindingContext is BatchDetailsViewModel vm)
-                    vm.ColumnHeader_Tapped(tappedLabel.Text);
-            }
-        }
-
-        private void OnSelection(object sender, SelectedItemChangedEventArgs e)
-        {
-            // Clearing the selection lets the same row be tapped again; the null check stops this
-            // reset from looping.
-            if (e.SelectedItem != null)
-                ((ListView) sender).SetValue(ListView.SelectedItemProperty, null);
         }
     }
 }

@@ -1,10 +1,7 @@
 using AssetManager.Classes;
-using AssetManager.Services;
 using AssetManager.ViewModels;
 using QuavoTra.Infrastructure.BusinessObjects;
 using QuavoTra.Infrastructure.ServiceMethodParameters;
-using QuavoTra.Infrastructure.ServiceMethodResults;
-using R2Mobile.CommonAppLibrary;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -275,7 +272,7 @@ namespace AssetManager.Views
                 // below overwrite fields when present.
                 ListViewBatch batch = new ListViewBatch
                 {
-                    ActionCode = m_ViewModel.ListViewBatch.Action,
+                    ActionCode = m_ViewModel.ListViewBatch.ActionCode,
                     Count = $"0/{taggedAssetIDs.Count}",
                     Date = DateTime.Today.ToString("d"),
                     OrderID = m_ViewModel.ListViewBatch.OrderID,

@@ -1,4 +1,5 @@
 using AssetManager.Classes;
+using AssetManager.Enums;
 using AssetManager.ViewModels;
 using Plugin.Connectivity;
 using QuavoTra.Infrastructure;
@@ -178,6 +179,7 @@ namespace AssetManager.Views
                         actionIntList.Add((int)CheckInOutType.TRANSFER_OUT_CONSUMED);
                         actionIntList.Add((int)CheckInOutType.TRANSFER_OUT_PERMANENT);
                     } if (AppVariables.Filters.AssetUpdate) { actionIntList.Add((int)CheckInOutType.ASSET_UPDATE); }
+                    if (AppVariables.Filters.LocationUpdate) { actionIntList.Add((int)CheckInOutType.LOCATION_UPDATE); }
                     // MISSING entries are requested under the Check In flag.
                     if (AppVariables.Filters.CheckIn) { actionIntList.Add((int)CheckInOutType.MISSING); }
 

@@ -82,10 +82,10 @@ namespace AssetManager.Views
         {
             base.OnAppearing();
 
-            // Setting SelectedDate below makes the picker raise DateSelected. This flag makes the
-            // handler ignore that first event, so loading a saved date doesn't switch the mode to
-            // Specific Date.
-            m_IsFirstSetDate = true;
+            // Setting SelectedDate below makes the picker raise DateSelected when the date changes.
+            // This flag makes the handler ignore that event, so loading a saved date doesn't switch
+            // the mode to Specific Date; an unchanged date raises nothing, so the flag stays clear.
+            m_IsFirstSetDate = SpecificDatePicker.Date != m_CurrentFilters.SelectedDate;
             m_ViewModel.UseSpecificDateIcon = (FileImageSource)"check_icon.png";
             m_ViewModel.UseNumDaysOldIcon = (FileImageSource)"check_icon.png";
 
@@ -169,7 +169,7 @@ namespace AssetManager.Views
 
         private void GetBatchLogStats()
         {
-            ServiceMethodParameters.ServiceMethodParams data = new ServiceMethodParameters.ServiceMethodParams();
+            QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams data = new QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams();
             data.InitializeCommonParams();
 
             EventHandler<GetScannedAssetBatchHeadsStatsCompletedEventArgs> eventHandler = null;
@@ -224,9 +224,10 @@ namespace AssetManager.Views
 
         private void ResetAction()
         {
-            // Reset sets SelectedDate to today, which raises DateSelected again. The flag is set
-            // first so that event doesn't switch the mode to Specific Date.
-            m_IsFirstSetDate = true;
+            // Reset sets SelectedDate to today, which raises DateSelected again unless the date is
+            // already today. The flag is set first so that event doesn't switch the mode to
+            // Specific Date.
+            m_IsFirstSetDate = SpecificDatePicker.Date != DateTime.Today;
 
             m_ViewModel.UseSpecificDate = false;
             // Reset restores the widest filter: no age limit, every status and every action on,

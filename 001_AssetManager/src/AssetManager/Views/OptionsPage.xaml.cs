@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using AssetManager.ViewModels;
-using AssetManager.PresentationInterfaces;
 using AssetManager.DependencyInterfaces;
 
 namespace AssetManager.Views

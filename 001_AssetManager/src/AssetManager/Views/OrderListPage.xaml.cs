@@ -80,7 +80,7 @@ namespace AssetManager.Views
                 // the list's refresh spinner stays off until then.
                 m_ViewModel.IsLoading = !m_ViewModel.IsFirstLoad;
 
-                var requestObj = new ServiceMethodParameters.OrderServiceMethodParams();
+                var requestObj = new QuavoTra.Infrastructure.ServiceMethodParameters.OrderServiceMethodParams();
                 requestObj.InitializeCommonParams();
                 requestObj.CurrentSite = AppVariables.CurrentSite;
                 requestObj.ScheduleType = m_ScheduleType;

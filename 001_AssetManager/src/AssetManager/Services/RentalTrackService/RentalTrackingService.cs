@@ -11,6 +11,406 @@ namespace AssetManager
     [System.Diagnostics.DebuggerStepThrough]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrders", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrdersRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetOrdersRequest()
+        {
+        }
+
+        public GetOrdersRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrdersResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrdersResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfOrderLineAbW9Kemw GetOrdersResult;
+
+        public GetOrdersResponse()
+        {
+        }
+
+        public GetOrdersResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfOrderLineAbW9Kemw GetOrdersResult)
+        {
+            this.GetOrdersResult = GetOrdersResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrdersOut", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrdersOutRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetOrdersOutRequest()
+        {
+        }
+
+        public GetOrdersOutRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrdersOutResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrdersOutResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfOrderLineAbW9Kemw GetOrdersOutResult;
+
+        public GetOrdersOutResponse()
+        {
+        }
+
+        public GetOrdersOutResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfOrderLineAbW9Kemw GetOrdersOutResult)
+        {
+            this.GetOrdersOutResult = GetOrdersOutResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrdersReturned", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrdersReturnedRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetOrdersReturnedRequest()
+        {
+        }
+
+        public GetOrdersReturnedRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrdersReturnedResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrdersReturnedResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfOrderLineAbW9Kemw GetOrdersReturnedResult;
+
+        public GetOrdersReturnedResponse()
+        {
+        }
+
+        public GetOrdersReturnedResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfOrderLineAbW9Kemw GetOrdersReturnedResult)
+        {
+            this.GetOrdersReturnedResult = GetOrdersReturnedResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPurchaseOrders", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetPurchaseOrdersRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetPurchaseOrdersRequest()
+        {
+        }
+
+        public GetPurchaseOrdersRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPurchaseOrdersResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetPurchaseOrdersResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfPurchaseOrderAbW9Kemw GetPurchaseOrdersResult;
+
+        public GetPurchaseOrdersResponse()
+        {
+        }
+
+        public GetPurchaseOrdersResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfPurchaseOrderAbW9Kemw GetPurchaseOrdersResult)
+        {
+            this.GetPurchaseOrdersResult = GetPurchaseOrdersResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPOLines", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetPOLinesRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetPOLinesRequest()
+        {
+        }
+
+        public GetPOLinesRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPOLinesResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetPOLinesResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfPOLineAbW9Kemw GetPOLinesResult;
+
+        public GetPOLinesResponse()
+        {
+        }
+
+        public GetPOLinesResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfPOLineAbW9Kemw GetPOLinesResult)
+        {
+            this.GetPOLinesResult = GetPOLinesResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrderList", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrderListRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetOrderListRequest()
+        {
+        }
+
+        public GetOrderListRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrderListResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrderListResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfOrderAbW9Kemw GetOrderListResult;
+
+        public GetOrderListResponse()
+        {
+        }
+
+        public GetOrderListResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfOrderAbW9Kemw GetOrderListResult)
+        {
+            this.GetOrderListResult = GetOrderListResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPurchaseOrderList", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetPurchaseOrderListRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetPurchaseOrderListRequest()
+        {
+        }
+
+        public GetPurchaseOrderListRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPurchaseOrderListResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetPurchaseOrderListResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfPurchaseOrderAbW9Kemw GetPurchaseOrderListResult;
+
+        public GetPurchaseOrderListResponse()
+        {
+        }
+
+        public GetPurchaseOrderListResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfPurchaseOrderAbW9Kemw GetPurchaseOrderListResult)
+        {
+            this.GetPurchaseOrderListResult = GetPurchaseOrderListResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetWorkOrderList", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetWorkOrderListRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetWorkOrderListRequest()
+        {
+        }
+
+        public GetWorkOrderListRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetWorkOrderListResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetWorkOrderListResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfWorkOrderAbW9Kemw GetWorkOrderListResult;
+
+        public GetWorkOrderListResponse()
+        {
+        }
+
+        public GetWorkOrderListResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfWorkOrderAbW9Kemw GetWorkOrderListResult)
+        {
+            this.GetWorkOrderListResult = GetWorkOrderListResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetYardOrderList", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetYardOrderListRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetYardOrderListRequest()
+        {
+        }
+
+        public GetYardOrderListRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetYardOrderListResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetYardOrderListResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfYardOrderAbW9Kemw GetYardOrderListResult;
+
+        public GetYardOrderListResponse()
+        {
+        }
+
+        public GetYardOrderListResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfYardOrderAbW9Kemw GetYardOrderListResult)
+        {
+            this.GetYardOrderListResult = GetYardOrderListResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrderLines", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrderLinesRequest
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams;
+
+        public GetOrderLinesRequest()
+        {
+        }
+
+        public GetOrderLinesRequest(QuavoTra.Infrastructure.ServiceMethodParameters.ServiceMethodParams serviceMethodParams)
+        {
+            this.serviceMethodParams = serviceMethodParams;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetOrderLinesResponse", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
+    public class GetOrderLinesResponse
+    {
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.rentalservices.example/R2/2012/7/1", Order = 0)]
+        public QuavoTra.Infrastructure.OperationResultOfArrayOfOrderLineAbW9Kemw GetOrderLinesResult;
+
+        public GetOrderLinesResponse()
+        {
+        }
+
+        public GetOrderLinesResponse(QuavoTra.Infrastructure.OperationResultOfArrayOfOrderLineAbW9Kemw GetOrderLinesResult)
+        {
+            this.GetOrderLinesResult = GetOrderLinesResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetYardOrderLines", WrapperNamespace = "http://www.rentalservices.example/R2/2012/7/1", IsWrapped = true)]
     public class GetYardOrderLinesRequest
     {
