@@ -514,6 +514,12 @@ public class R2Service : IR2ServiceServer, IR2OrderServiceServer
                 break;
             default:
                 remarks = "OK: Asset updated";
+                // Before 1.6.0 there are no clear flags: the bin and shelf sent are the asset's new values, blank ones too.
+                if (Version.TryParse(m_State.ServiceVersion, out Version version) && version < new Version(1, 6, 0))
+                {
+                    asset.BinNumber = ((string)scanned["AssetBinNumber"])?.Trim();
+                    asset.Shelf = ((string)scanned["AssetShelf"])?.Trim();
+                }
                 break;
         }
 
