@@ -24,7 +24,7 @@ namespace AndroidHost
 
     /// <summary>
     /// The phone. Start() does what Android does to launch the app; Execute runs one input command
-    /// (design.md: type, enter, tap, toggle, pick, row, back, answer, scan, focus) and lets the app
+    /// (design.md: type, enter, tap, toggle, pick, row, back, answer, scan, focus, refresh) and lets the app
     /// settle; Screen() is what the user sees. All calls belong on one thread, the phone's main thread.
     /// </summary>
     public class Device
@@ -132,8 +132,11 @@ namespace AndroidHost
                     if (!Platform.Focus((VisualElement)Find(Look().Items, args, "entry", IsInput).Element))
                         throw new DeviceCommandException($"\"{args}\" can't take the focus");
                     break;
+                case "refresh":
+                    Refresh(args);
+                    break;
                 default:
-                    throw new DeviceCommandException($"unknown command \"{command}\" (type, enter, tap, toggle, pick, row, back, answer, scan, focus, quit)");
+                    throw new DeviceCommandException($"unknown command \"{command}\" (type, enter, tap, toggle, pick, row, back, answer, scan, focus, refresh, quit)");
             }
             Pump();
             return Screen();
@@ -327,6 +330,26 @@ namespace AndroidHost
             }
             if (Platform.TopPage == null || !Platform.TopPage.SendBackButtonPressed())
                 Finished = true;
+        }
+
+        /// <summary>Pull to refresh: the list named (x:Name), or the first on screen, is pulled down as the Android renderer does it.</summary>
+        void Refresh(string name)
+        {
+            ListView list = Lists(Look().Chain.Last()).FirstOrDefault(l => name == string.Empty || l.StyleId == name);
+            if (list == null)
+                throw new DeviceCommandException($"no list {name} on screen");
+            Platform.ClearFocus();
+            if (list.IsEnabled && list.IsPullToRefreshEnabled && ((IListViewController)list).RefreshAllowed)
+                ((IListViewController)list).SendRefreshing();
+        }
+
+        static IEnumerable<ListView> Lists(Element element)
+        {
+            if (element is VisualElement visual && !visual.IsVisible)
+                return Enumerable.Empty<ListView>();
+            if (element is ListView list)
+                return new[] { list };
+            return ((IElementController)element).LogicalChildren.SelectMany(Lists);
         }
 
         /// <summary>The camera decodes a barcode while the scanner page is open.</summary>
