@@ -24,6 +24,16 @@ namespace AssetManager.Tests
 
         public R2Server.R2State State => R2Server.Program.GetState(App);
 
+        /// <summary>A loopback port nothing answers on.</summary>
+        public static int DeadPort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
         public void Dispose() => App.DisposeAsync().AsTask().GetAwaiter().GetResult();
     }
 

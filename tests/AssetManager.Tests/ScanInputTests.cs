@@ -1,6 +1,4 @@
 using System.Diagnostics;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using Xunit;
 
@@ -51,10 +49,7 @@ namespace AssetManager.Tests
         public void RfidHub_NeedsAReaderID_AndWhenDownOffersToReconnect()
         {
             using var servers = new Servers();
-            var listener = new TcpListener(IPAddress.Loopback, 0);   // a port nothing answers on
-            listener.Start();
-            int deadPort = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int deadPort = Servers.DeadPort();
             servers.State.ConfigItems["AssetManagerRfidSignalrHubUrl"] = "http://127.0.0.1:" + deadPort + "/rfidhub";
             Phone phone = Phone.SignIn(servers);
 

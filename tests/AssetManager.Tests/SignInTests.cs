@@ -1,6 +1,5 @@
 using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using Xunit;
 
 namespace AssetManager.Tests
@@ -38,10 +37,7 @@ namespace AssetManager.Tests
             Assert.Contains("alert: Unable to Login User\n  Invalid Username and/or Password", phone.Screen);
             Assert.Empty(servers.State.Sessions);
 
-            var listener = new TcpListener(IPAddress.Loopback, 0);   // a port nothing answers on
-            listener.Start();
-            int deadPort = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int deadPort = Servers.DeadPort();
             phone.Do("answer OK", "type WebServiceHostEntry http://127.0.0.1:" + deadPort, "type PasswordEntry demo123", "tap Login");
             Assert.Contains("alert: Validate Versions Error\n  Connection refused", phone.Screen);
 
