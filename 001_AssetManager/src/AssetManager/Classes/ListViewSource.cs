@@ -130,7 +130,7 @@ namespace AssetManager.Classes
         private void AddObjectRowToList(List<T> sourceList, object rootParentUniqueID)
         {
             // Get the list of items assigned to the root parent
-            List<T> children = sourceList.FindAll(x => { return Utility.GetObjectFieldValue(x, m_ParentUniqueIDFieldName).Equals(rootParentUniqueID); });
+            List<T> children = sourceList.FindAll(x => { return object.Equals(Utility.GetObjectFieldValue(x, m_ParentUniqueIDFieldName), rootParentUniqueID); });
 
             // With no sort column, siblings keep their order from the snapshot.
             if (!m_SortColumnName.TrimIsNullOrEmpty())
@@ -144,9 +144,9 @@ namespace AssetManager.Classes
                 // A parent key that leads back to an ancestor recurses without end.
                 object rootUniqueID = Utility.GetObjectFieldValue(item, m_UniqueIDFieldName);
 
-                // Equals is called on the parent field value, so a null value there cannot be
-                // compared this way.
-                if (sourceList.Exists(x => { return Utility.GetObjectFieldValue(x, m_ParentUniqueIDFieldName).Equals(rootUniqueID); }))
+                // The static Equals is used, so a null parent field value is compared without
+                // being dereferenced.
+                if (sourceList.Exists(x => { return object.Equals(Utility.GetObjectFieldValue(x, m_ParentUniqueIDFieldName), rootUniqueID); }))
                     AddObjectRowToList(sourceList, rootUniqueID);
             }
         }
