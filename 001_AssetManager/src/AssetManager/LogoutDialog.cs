@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using QuavoTra.Infrastructure.ServiceMethodParameters;
 using Xamarin.Forms;
 
@@ -47,7 +48,7 @@ namespace AssetManager {
                                 // sign-in.
                                 if (e.Error.Message.ToLower().Contains("contract mismatch")) {
                                     // Perform old logout
-                                    PerformOldLogout();
+                                    await Task.Run(() => PerformOldLogout());
                                 }
 
                                 ClearSavedValues();
