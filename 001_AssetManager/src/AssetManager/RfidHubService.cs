@@ -12,6 +12,7 @@ namespace AssetManager
     public class RfidHubService
     {
         HubConnection m_HubConnection;
+        volatile bool m_DisconnectRequested;
 
         public event EventHandler<bool> OnIsConnectedChanged;
         public event EventHandler<List<string>> OnReceivedRfidTags;
@@ -39,6 +40,11 @@ namespace AssetManager
                     {
                         // Re-establish the connection 
                         await Task.Delay(10000);
+
+                        if (m_DisconnectRequested)
+                        {
+                            break;
+                        }
 
                         try
                         {
@@ -69,6 +75,7 @@ namespace AssetManager
         {
             // Guarded so a second call while connected or connecting does not start again or raise
             // a duplicate true.
+            m_DisconnectRequested = false;
             if (m_HubConnection.State == HubConnectionState.Disconnected)
             {
                 await m_HubConnection.StartAsync();
@@ -80,6 +87,7 @@ namespace AssetManager
         public async Task DisconnectAsync()
         {
             // Skipped when already disconnected, so calling it twice is harmless.
+            m_DisconnectRequested = true;
             if (m_HubConnection.State != HubConnectionState.Disconnected)
             {
                 await m_HubConnection.StopAsync();
