@@ -391,7 +391,7 @@ namespace AssetManager
                         { "OrderID", orderID },
                         { "EventID", eventID },
                         { "ProjectID", projectID },
-                        { "WareHouseSiteID", AppVariables.CurrentSite?.SiteID },
+                        { "WareHouseSiteID", warehouseSiteID },
                         { "Assets", assetsJArray },
                         { "AssetBinNumber", binNumber },
                         { "ClearBin", clearBin ? "1":"0" },
