@@ -108,10 +108,12 @@ namespace AssetManager.Views
                     serviceMethodParams.SerialNumber = m_LastAssetIDSearched;
 
                     EventHandler<GetAssetsCompletedEventArgs> eventHandler = null;
-                    // The handler unsubscribes itself first, so each lookup's handler fires once
-                    // and the shared service client never accumulates handlers across searches.
+                    // The handler unsubscribes itself when its own reply arrives, so each lookup's
+                    // handler fires once and the shared service client never accumulates handlers
+                    // across searches.
                     eventHandler = (s, e1) =>
                     {
+                        if (e1.UserState?.ToString() != assetIDToSearch) return;
                         AppVariables.R2ServiceClient.GetAssetsCompleted -= eventHandler;
 
                         Device.BeginInvokeOnMainThread(() => {
@@ -230,6 +232,7 @@ namespace AssetManager.Views
                     EventHandler<GetShelvesCompletedEventArgs> eventHandler = null;
                     eventHandler = (s, e1) =>
                     {
+                        if (e1.UserState?.ToString() != serviceMethodParams.Shelf) return;
                         AppVariables.R2ServiceClient.GetShelvesCompleted -= eventHandler;
 
                         Device.BeginInvokeOnMainThread(() => {
@@ -422,10 +425,11 @@ namespace AssetManager.Views
                 }
 
                 EventHandler<ManageAssetsCompletedEventArgs> eventHandler = null;
-                // The handler detaches itself before doing anything, so a second submit registers
+                // The handler detaches itself when its own reply arrives, so a second submit registers
                 // its own handler instead of sharing one.
                 eventHandler = (s, e) =>
                 {
+                    if (!ReferenceEquals(e.UserState, batchLogItem)) return;
                     AppVariables.R2ServiceClient.ManageAssetsCompleted -= eventHandler;
 
                     Device.BeginInvokeOnMainThread(() => {
@@ -499,7 +503,7 @@ namespace AssetManager.Views
 
                 AppVariables.R2ServiceClient.ManageAssetsCompleted += eventHandler;
 
-                AppVariables.R2ServiceClient.ManageAssetsAsync(serviceMethodParams);
+                AppVariables.R2ServiceClient.ManageAssetsAsync(serviceMethodParams, batchLogItem);
 
                 // This runs right after ManageAssetsAsync is called, before the reply arrives; the
                 // handler captured batchLogItem, so clearing the entries does not change the
