@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using AssetManager.Enums;
 using QuavoTra.Infrastructure.Enums;
@@ -34,6 +35,26 @@ namespace AssetManager.Tests
                 var asset = servers.State.FindAsset(id);
                 Assert.Equal((AssetStatus.Out, "R1001", "CNT-01"), (asset.Status, asset.OrderNumber, asset.ContainerID));
             }
+        }
+
+        [Fact]
+        public void TwoSubmitsBeforeTheFirstReply_EachBatchGetsItsOwnResult()
+        {
+            using var servers = new Servers();
+            Phone phone = Phone.SignIn(servers);
+
+            phone.Do("tap Check Out", "type Enter Order Number r1001", "focus " + Asset);
+            phone.Device.Timeout = TimeSpan.FromSeconds(1);
+            lock (servers.State)   // the server answers neither submit until both are sent
+            {
+                phone.Do("type " + Asset + " GEN1002", "enter " + Asset, "tap Submit",
+                    "type " + Asset + " LIFT2001", "enter " + Asset, "tap Submit");
+            }
+            phone.Device.Timeout = TimeSpan.FromSeconds(10);
+            phone.Do("", "tap batch_logs_icon.png");
+            Assert.Equal(2, servers.State.Batches.Count);
+            foreach (var batch in servers.State.Batches)
+                Assert.Contains(": " + batch.Head.BatchID + " | ", phone.Screen);
         }
 
         [Fact]

@@ -678,12 +678,17 @@ namespace AssetManager.Views
                     ShowBusy("Submitting Batch...");
                 }
 
-                // The handler removes itself on first completion, like the lookups, so one submit
-                // updates exactly one batch.
+                // The handler removes itself when its own reply completes, like the lookups, so one
+                // submit updates exactly one batch.
                 EventHandler<ManageAssetsCompletedEventArgs> eventHandler = null;
                 R2ServiceClient r2ServiceClient = AppVariables.R2ServiceClient;
                 r2ServiceClient.ManageAssetsCompleted += eventHandler = (s, e) =>
                 {
+                    if (!ReferenceEquals(e.UserState, batch))
+                    {
+                        return;
+                    }
+
                     AppVariables.R2ServiceClient.ManageAssetsCompleted -= eventHandler;
 
                     Device.BeginInvokeOnMainThread(() =>
@@ -762,7 +767,7 @@ namespace AssetManager.Views
                         }
                     });
                 };
-                AppVariables.R2ServiceClient.ManageAssetsAsync(servParms);
+                AppVariables.R2ServiceClient.ManageAssetsAsync(servParms, batch);
 
                 // Without the results view, entries are cleared right after sending. The request
                 // parameters and batch were already built, so the reply still updates that batch.
