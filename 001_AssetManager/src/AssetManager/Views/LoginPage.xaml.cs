@@ -526,21 +526,27 @@ namespace AssetManager.Views
             {
                 // use the R2MobileWS web service
                 string r2MobileWSEndpointUrl = Utility.GetR2MobileWSEndpointAddress(AppVariables.WebServiceHostUrl, AppConfig.GetR2MobileWSEndpointPath());
-                // This call is synchronous and runs on whatever thread reached LoginUser, here the
-                // main thread via BeginInvokeOnMainThread.
-                LoginResult result = DependencyService.Get<IR2MobileWebService>().DoLogin(r2MobileWSEndpointUrl, AppID.AssetManager.ToString("D"), AppVariables.DeviceID, AppVariables.Username, AppVariables.Password);
-                if (result.Success)
+                // This call is synchronous, so it runs on a background thread and the result is
+                // handled back on the main thread.
+                Task.Run(() =>
                 {
-                    AppVariables.SessionToken = result.SessionToken;
-                    AppVariables.PreferredSiteIID = result.PreferredSiteIID;
-                    this.OnSuccessfulLogin();
-                }
-                else
-                {
-                    this.m_ViewModel.IsLoading = false;
-                    DisplayAlert("Unable to login user", result.ErrorDescription, "OK");
-                    this.m_ViewModel.ResetPasswordText = "Reset Password";
-                }
+                    LoginResult result = DependencyService.Get<IR2MobileWebService>().DoLogin(r2MobileWSEndpointUrl, AppID.AssetManager.ToString("D"), AppVariables.DeviceID, AppVariables.Username, AppVariables.Password);
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        if (result.Success)
+                        {
+                            AppVariables.SessionToken = result.SessionToken;
+                            AppVariables.PreferredSiteIID = result.PreferredSiteIID;
+                            this.OnSuccessfulLogin();
+                        }
+                        else
+                        {
+                            this.m_ViewModel.IsLoading = false;
+                            DisplayAlert("Unable to login user", result.ErrorDescription, "OK");
+                            this.m_ViewModel.ResetPasswordText = "Reset Password";
+                        }
+                    });
+                });
             }
         }
 
