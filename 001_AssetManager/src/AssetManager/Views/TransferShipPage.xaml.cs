@@ -571,9 +571,16 @@ namespace AssetManager.Views
                 }
 
                 EventHandler<ManageAssetsCompletedEventArgs> handler = null;
+                object submitToken = new object();
 
                 handler = (s, e) =>
                 {
+                    // The client event is shared, so replies for other submits are ignored here.
+                    if (e.UserState != submitToken)
+                    {
+                        return;
+                    }
+
                     AppVariables.R2ServiceClient.ManageAssetsCompleted -= handler;
 
                     Device.BeginInvokeOnMainThread(() =>
@@ -649,7 +656,7 @@ namespace AssetManager.Views
                 };
 
                 AppVariables.R2ServiceClient.ManageAssetsCompleted += handler;
-                AppVariables.R2ServiceClient.ManageAssetsAsync(myParams);
+                AppVariables.R2ServiceClient.ManageAssetsAsync(myParams, submitToken);
 
                 // When results are not shown, the screen is cleared as soon as the request is
                 // sent. The asset IDs, order and container have already been copied into the JSON
