@@ -63,19 +63,19 @@ namespace AssetManager.Droid
                     inSampleSize *= 2;
                 }
 
-                int dividedByThis = halfHeight / inSampleSize;
+                int dividedByThis = height / inSampleSize;
                 long which_difference_is_smaller_1_over_1 = Math.Abs(dividedByThis - reqHeight);
-                long which_difference_is_smaller_1_over_2 = Math.Abs((halfWidth / inSampleSize) - reqWidth);
+                long which_difference_is_smaller_1_over_2 = Math.Abs((width / inSampleSize) - reqWidth);
 
                 int dividedByThese = inSampleSize * 2;
-                long which_difference_is_smaller_2_over_1 = Math.Abs((halfHeight / dividedByThese) - reqHeight);
-                long which_difference_is_smaller_2_over_2 = Math.Abs((halfWidth / dividedByThese) - reqWidth);
+                long which_difference_is_smaller_2_over_1 = Math.Abs((height / dividedByThese) - reqHeight);
+                long which_difference_is_smaller_2_over_2 = Math.Abs((width / dividedByThese) - reqWidth);
 
                 // Keeps whichever of the two sample sizes gives a total width-plus-height gap to
                 // the target that is no larger. On a tie it takes the coarser one. Example: a
-                // 4000x3000 image with a 1000x1000 target ends the loop at 1 (1500 is not more
-                // than 1000). Size 1 gives gaps 1000+500 and size 2 gives 500+250, so the result
-                // is 2.
+                // 4000x3000 image with a 1000x1000 target ends the loop at 2 (750 is not more
+                // than 1000). Size 2 gives gaps 1000+500 and size 4 gives 0+250, so the result
+                // is 4.
                 if (which_difference_is_smaller_1_over_1 + which_difference_is_smaller_1_over_2 >= which_difference_is_smaller_2_over_1 + which_difference_is_smaller_2_over_2)
                 {
                     inSampleSize *= 2;

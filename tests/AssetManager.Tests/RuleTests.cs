@@ -95,8 +95,8 @@ namespace AssetManager.Tests
         public void ImageResizer_SubsamplesByAPowerOfTwo_AndNeverScalesUp()
         {
             Phone.Start();
-            Assert.Equal((2000, 1500), Resize(4000, 3000, 1000, 1000));
-            Assert.Equal((1000, 750), Resize(4000, 3000, 500, 500));
+            Assert.Equal((1000, 750), Resize(4000, 3000, 1000, 1000));
+            Assert.Equal((500, 375), Resize(4000, 3000, 500, 500));
             Assert.Equal((800, 600), Resize(800, 600, 1000, 1000));
         }
 
