@@ -478,8 +478,7 @@ namespace AssetManager
             }
 
             // Builds a depth-first tree: each parent is followed at once by its sorted children.
-            // Equals is called on the field value, so a row whose parent field is null throws.
-            List<object> childrenOfRoot = sourceObjectList.FindAll(x => GetObjectFieldValue(x, parentUniqueIDFieldName).Equals(rootParentUniqueID));
+            List<object> childrenOfRoot = sourceObjectList.FindAll(x => object.Equals(GetObjectFieldValue(x, parentUniqueIDFieldName), rootParentUniqueID));
             if (!sortColumnName.TrimIsNullOrEmpty())
             {
                 childrenOfRoot.Sort((x, y) => CompareObjects(x, y, sortColumnName, sortDescending));
@@ -490,7 +489,7 @@ namespace AssetManager
                 targetObjectList.Add(x);
 
                 object rootUniqueID = GetObjectFieldValue(x, uniqueIDFieldName);
-                if (sourceObjectList.Exists(y => GetObjectFieldValue(y, parentUniqueIDFieldName).Equals(rootUniqueID)))
+                if (sourceObjectList.Exists(y => object.Equals(GetObjectFieldValue(y, parentUniqueIDFieldName), rootUniqueID)))
                 {
                     AddObjectRowToList(sourceObjectList, targetObjectList, sortColumnName, sortDescending, uniqueIDFieldName, parentUniqueIDFieldName, rootUniqueID);
                 }
