@@ -182,11 +182,12 @@ namespace AssetManager.Views
                     serviceMethodParams.OrderNumber = m_LastOrderNumberSearched;
                     serviceMethodParams.IsTransferOrder = false;
                     EventHandler<GetOrderListCompletedEventArgs> handler = null;
-                    // The handler is attached to a shared client event, so it detaches itself on
-                    // first completion; a result for an older search is dropped by comparing
-                    // UserState with the latest searched number.
+                    // The handler is attached to a shared client event, so it skips replies to other
+                    // searches and detaches itself on its own; a result for an older search is
+                    // dropped by comparing UserState with the latest searched number.
                     handler = (s1, e1) =>
                     {
+                        if (e1.UserState?.ToString() != serviceMethodParams.OrderNumber) return;
                         AppVariables.R2ServiceClient.GetOrderListCompleted -= handler;
                         Device.BeginInvokeOnMainThread(() =>
                         {
@@ -278,6 +279,7 @@ namespace AssetManager.Views
                     EventHandler<GetShelvesCompletedEventArgs> handler = null;
                     handler = (s1, e1) =>
                     {
+                        if (e1.UserState?.ToString() != serviceMethodParams.Shelf) return;
                         AppVariables.R2ServiceClient.GetShelvesCompleted -= handler;
                         Device.BeginInvokeOnMainThread(() =>
                         {
@@ -470,8 +472,10 @@ namespace AssetManager.Views
                 EventHandler<ManageAssetsCompletedEventArgs> handler = null;
                 handler = (s, e) =>
                 {
-                    // Detached on first completion because the client event is shared; leaving it
-                    // attached would run this batch's handler for later submissions too.
+                    // The client event is shared, so replies to other submissions are skipped and
+                    // the handler detaches itself on its own; left attached it would run this
+                    // batch's handler for later submissions too.
+                    if (!ReferenceEquals(e.UserState, batch)) return;
                     AppVariables.R2ServiceClient.ManageAssetsCompleted -= handler;
                     Device.BeginInvokeOnMainThread(() =>
                     {
@@ -522,7 +526,7 @@ namespace AssetManager.Views
                     });
                 };
                 AppVariables.R2ServiceClient.ManageAssetsCompleted += handler;
-                AppVariables.R2ServiceClient.ManageAssetsAsync(serviceMethodParams);
+                AppVariables.R2ServiceClient.ManageAssetsAsync(serviceMethodParams, batch);
                 // Without the results view the form is cleared right after sending, before the
                 // reply arrives; the batch object keeps its own copies of the order and counts.
                 if (!AppVariables.ShowResultsAfterSubmit) ClearAction(clearOrderEntries: AppVariables.ClearOrderAfterSubmit);
