@@ -235,8 +235,14 @@ namespace AssetManager.Views
                     r2ServiceClient.GetOrderListCompleted += eventHandler = (s1, e1) =>
                     {
                         // Each lookup adds its own handler to the shared client, and the handler
-                        // removes itself on its first completion. Without this, handlers would
-                        // pile up and each completion would run every earlier lookup's logic.
+                        // skips the replies to other lookups and removes itself on its own.
+                        // Without this, handlers would pile up and each completion would run every
+                        // earlier lookup's logic.
+                        if (e1.UserState?.ToString() != orderServiceParams.OrderNumber)
+                        {
+                            return;
+                        }
+
                         AppVariables.R2ServiceClient.GetOrderListCompleted -= eventHandler;
 
                         // The service completion may be raised off the UI thread, so entries and
@@ -333,6 +339,11 @@ namespace AssetManager.Views
                     R2ServiceClient r2ServiceClient = AppVariables.R2ServiceClient;
                     r2ServiceClient.GetContainersCompleted += eventHandler = (s1, e1) =>
                     {
+                        if (e1.UserState?.ToString() != itemServiceParams.ContainerID)
+                        {
+                            return;
+                        }
+
                         AppVariables.R2ServiceClient.GetContainersCompleted -= eventHandler;
 
                         Device.BeginInvokeOnMainThread(() =>
@@ -416,6 +427,11 @@ namespace AssetManager.Views
                     R2ServiceClient r2ServiceClient = AppVariables.R2ServiceClient;
                     r2ServiceClient.GetShelvesCompleted += eventHandler = (s1, e1) =>
                     {
+                        if (e1.UserState?.ToString() != itemServiceParams.Shelf)
+                        {
+                            return;
+                        }
+
                         AppVariables.R2ServiceClient.GetShelvesCompleted -= eventHandler;
 
                         Device.BeginInvokeOnMainThread(() =>
