@@ -230,10 +230,15 @@ namespace AssetManager.Views
                     EventHandler<GetOrderListCompletedEventArgs> handler = null;
 
                     // R2ServiceClient is shared, so its completion event fires for every
-                    // GetOrderList call. The handler removes itself on its first call so that
-                    // handlers do not pile up across searches.
+                    // GetOrderList call. The handler skips the replies to other searches and
+                    // removes itself on its own, so handlers do not pile up across searches.
                     handler = (s1, e1) =>
                     {
+                        if (e1.UserState?.ToString() != myParams.OrderNumber)
+                        {
+                            return;
+                        }
+
                         AppVariables.R2ServiceClient.GetOrderListCompleted -= handler;
 
                         Device.BeginInvokeOnMainThread(() =>
@@ -335,6 +340,11 @@ namespace AssetManager.Views
                     // container searched.
                     handler = (s1, e1) =>
                     {
+                        if (e1.UserState?.ToString() != myParams.ContainerID)
+                        {
+                            return;
+                        }
+
                         AppVariables.R2ServiceClient.GetContainersCompleted -= handler;
 
                         Device.BeginInvokeOnMainThread(() =>
