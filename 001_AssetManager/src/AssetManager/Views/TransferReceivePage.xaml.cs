@@ -194,11 +194,15 @@ namespace AssetManager.Views
                     orderServiceMethodParams.IsTransferOrder = true;
 
                     EventHandler<GetOrderListCompletedEventArgs> handler = null;
-                    // The handler detaches itself on its first call, so it runs once per search;
-                    // the service client is shared, so a completion for another caller's
-                    // GetOrderList can still reach it first.
+                    // The service client is shared, so the handler skips the completions of other
+                    // GetOrderList calls and detaches itself on its own; it runs once per search.
                     AppVariables.R2ServiceClient.GetOrderListCompleted += handler = (s1, e1) =>
                     {
+                        if (e1.UserState?.ToString() != orderServiceMethodParams.OrderNumber)
+                        {
+                            return;
+                        }
+
                         AppVariables.R2ServiceClient.GetOrderListCompleted -= handler;
 
                         // Service completions can arrive off the UI thread, so entry text, view
@@ -398,9 +402,14 @@ namespace AssetManager.Views
 
                 EventHandler<ManageAssetsCompletedEventArgs> handler = null;
                 // The handler is attached before ManageAssetsAsync is called and removes itself on
-                // its first call, so each submit handles one completion.
+                // its own reply, skipping the others, so each submit handles one completion.
                 AppVariables.R2ServiceClient.ManageAssetsCompleted += handler = (s, e) =>
                 {
+                    if (!ReferenceEquals(e.UserState, batch))
+                    {
+                        return;
+                    }
+
                     AppVariables.R2ServiceClient.ManageAssetsCompleted -= handler;
 
                     Device.BeginInvokeOnMainThread(() =>
@@ -464,7 +473,7 @@ namespace AssetManager.Views
                         }
                     });
                 };
-                AppVariables.R2ServiceClient.ManageAssetsAsync(itemServiceMethodParams);
+                AppVariables.R2ServiceClient.ManageAssetsAsync(itemServiceMethodParams, batch);
 
                 // Without waiting for results the form is cleared right after sending; the batch
                 // captured the order number and description already, and the asset IDs were
