@@ -180,10 +180,15 @@ namespace AssetManager.Views
 
                     EventHandler<GetShelvesCompletedEventArgs> onCompletedHandler = null;
 
-                    // The handler removes itself on its first call, so each search leaves no
-                    // subscription behind on the shared client event.
+                    // The handler skips the replies to other searches and removes itself on its
+                    // own, so each search leaves no subscription behind on the shared client event.
                     onCompletedHandler = (s, e) =>
                     {
+                        if (e.UserState?.ToString() != parameters.Shelf)
+                        {
+                            return;
+                        }
+
                         AppVariables.R2ServiceClient.GetShelvesCompleted -= onCompletedHandler;
 
                         Device.BeginInvokeOnMainThread(() =>
@@ -386,6 +391,11 @@ namespace AssetManager.Views
 
                 onCompletedHandler = (s, e) =>
                 {
+                    if (!ReferenceEquals(e.UserState, batch))
+                    {
+                        return;
+                    }
+
                     AppVariables.R2ServiceClient.ManageAssetsCompleted -= onCompletedHandler;
 
                     // Core code runs on main thread
@@ -444,7 +454,7 @@ namespace AssetManager.Views
                 };
 
                 AppVariables.R2ServiceClient.ManageAssetsCompleted += onCompletedHandler;
-                AppVariables.R2ServiceClient.ManageAssetsAsync(parameters);
+                AppVariables.R2ServiceClient.ManageAssetsAsync(parameters, batch);
 
                 // When results are not shown, the form is cleared as soon as the request is sent.
                 // The parameters and batch have already been built, so clearing does not change
