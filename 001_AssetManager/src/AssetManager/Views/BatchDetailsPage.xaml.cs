@@ -292,6 +292,11 @@ namespace AssetManager.Views
                 EventHandler<ManageAssetsCompletedEventArgs> cmpEvent = null; //IntelliSense recommends this
                 AppVariables.R2ServiceClient.ManageAssetsCompleted += cmpEvent = (s, e) =>
                 {
+                    if (!ReferenceEquals(e.UserState, batch))
+                    {
+                        return;
+                    }
+
                     AppVariables.R2ServiceClient.ManageAssetsCompleted -= cmpEvent;
 
                     Device.BeginInvokeOnMainThread(() =>
@@ -352,7 +357,7 @@ namespace AssetManager.Views
                         }
                     });
                 };
-                AppVariables.R2ServiceClient.ManageAssetsAsync(parameters);
+                AppVariables.R2ServiceClient.ManageAssetsAsync(parameters, batch);
             }
         }
 
