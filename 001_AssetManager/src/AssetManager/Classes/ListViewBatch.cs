@@ -198,14 +198,14 @@ namespace AssetManager.Classes
 		{
 			get
 			{
-				string theResult = "#484848";
-				if (m_Status == "-1")
+				string theResult = AppConstants.ROW_TEXT_COLOR_DEFAULT;
+				if (m_Status == AppConstants.BATCH_STATUS_FAIL)
 				{
-					theResult = "#FF0000";
+					theResult = AppConstants.ROW_TEXT_COLOR_FAIL;
 				}
-				else if (m_Status == "2")
+				else if (m_Status == AppConstants.BATCH_STATUS_PARTIAL_FAIL)
 				{
-					theResult = "#FF8C00";
+					theResult = AppConstants.ROW_TEXT_COLOR_PARTIAL_FAIL;
 				}
 
 				return theResult;

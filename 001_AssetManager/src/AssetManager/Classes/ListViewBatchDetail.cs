@@ -76,15 +76,15 @@ namespace AssetManager.Classes
 			get
 			{
 				string theResult = "Unknown";
-				if (m_StatusCode == "-1")
+				if (m_StatusCode == AppConstants.BATCH_STATUS_FAIL)
 				{
 					theResult = "Fail";
 				}
-				else if (m_StatusCode == "2")
+				else if (m_StatusCode == AppConstants.BATCH_STATUS_PARTIAL_FAIL)
 				{
 					theResult = "Partial Fail";
 				}
-				else if (m_StatusCode == "1")
+				else if (m_StatusCode == AppConstants.BATCH_STATUS_SUCCESS)
 				{
 					theResult = "Success";
 				}
@@ -100,14 +100,14 @@ namespace AssetManager.Classes
 		{
 			get
 			{
-				string theResult = "#484848";
-				if (m_StatusCode == "-1")
+				string theResult = AppConstants.ROW_TEXT_COLOR_DEFAULT;
+				if (m_StatusCode == AppConstants.BATCH_STATUS_FAIL)
 				{
-					theResult = "#FF0000";
+					theResult = AppConstants.ROW_TEXT_COLOR_FAIL;
 				}
-				else if (m_StatusCode == "2")
+				else if (m_StatusCode == AppConstants.BATCH_STATUS_PARTIAL_FAIL)
 				{
-					theResult = "#FF8C00";
+					theResult = AppConstants.ROW_TEXT_COLOR_PARTIAL_FAIL;
 				}
 
 				return theResult;

@@ -111,7 +111,7 @@ namespace AssetManager.ViewModels
                 {
                     if (m_BatchList.Count > 1)
                     {
-                        var isBadExist = m_BatchList.Exists(x => (x.Status == "-1") || (x.Status == "2"));
+                        var isBadExist = m_BatchList.Exists(x => (x.Status == AppConstants.BATCH_STATUS_FAIL) || (x.Status == AppConstants.BATCH_STATUS_PARTIAL_FAIL));
                         if (isBadExist)
                         {
                             iconValue = "batch_logs_bad_icon.png";
@@ -123,11 +123,11 @@ namespace AssetManager.ViewModels
                     }
                     else
                     {
-                        if (m_BatchList[0].Status == "-1")
+                        if (m_BatchList[0].Status == AppConstants.BATCH_STATUS_FAIL)
                         {
                             iconValue = "batch_log_bad_icon.png";
                         }
-                        else if (m_BatchList[0].Status == "2")
+                        else if (m_BatchList[0].Status == AppConstants.BATCH_STATUS_PARTIAL_FAIL)
                         {
                             iconValue = "batch_log_bad_icon.png";
                         }

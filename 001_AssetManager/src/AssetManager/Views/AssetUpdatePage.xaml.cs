@@ -478,7 +478,7 @@ namespace AssetManager.Views
                                     // A success without objects is still logged, with a
                                     // placeholder batch ID and status "0".
                                     batchLogItem.BatchID = "No Batch ID";
-                                    batchLogItem.Status = "0";
+                                    batchLogItem.Status = AppConstants.BATCH_STATUS_UNKNOWN;
                                 }
 
                                 m_ViewModel.AddToBatchList(batchLogItem);

@@ -339,7 +339,7 @@ namespace AssetManager.Views
                                 // With no returned values, placeholder ID and status are used so
                                 // the page still has a batch to show.
                                 batch.BatchID = "No Batch ID";
-                                batch.Status = "0";
+                                batch.Status = AppConstants.BATCH_STATUS_UNKNOWN;
                             }
 
                             AppVariables.BatchLogNeedsRefresh = true;

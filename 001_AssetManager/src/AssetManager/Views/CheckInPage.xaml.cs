@@ -451,7 +451,7 @@ namespace AssetManager.Views
             {
                 var serviceMethodParams = new ItemServiceMethodParams()
                 {
-                    ManageAssetsAction = 4  // Return
+                    ManageAssetsAction = (int)AssetManager.Enums.ManageAssetsAction.OrderReturn
                 };
                 // The switch states are sent along with bin and shelf, so a toggled Clear switch
                 // submits with an empty, disabled field.
@@ -500,7 +500,7 @@ namespace AssetManager.Views
                                 else
                                 {
                                     batch.BatchID = "No Batch ID";
-                                    batch.Status = "0"; // Pending
+                                    batch.Status = AppConstants.BATCH_STATUS_UNKNOWN; // Pending
                                 }
                                 m_ViewModel.AddToBatchList(batch);
                                 AppVariables.BatchLogNeedsRefresh = true;

@@ -760,7 +760,7 @@ namespace AssetManager.Views
                                     // With no values returned, the batch is still logged, with a
                                     // placeholder ID and status "0".
                                     batch.BatchID = "No Batch ID";
-                                    batch.Status = "0";                                    
+                                    batch.Status = AppConstants.BATCH_STATUS_UNKNOWN;                                    
                                 }
 
                                 // The batch log is marked for refresh and the last batch ID

@@ -434,7 +434,7 @@ namespace AssetManager.Views
                                     // A successful call that returns no data is still logged,
                                     // using a placeholder ID and status "0".
                                     batch.BatchID = "No Batch ID";
-                                    batch.Status = "0";
+                                    batch.Status = AppConstants.BATCH_STATUS_UNKNOWN;
                                 }
 
                                 m_ViewModel.AddToBatchList(batch);

@@ -450,7 +450,7 @@ namespace AssetManager.Views
                                 else
                                 {
                                     batch.BatchID = "No Batch ID";
-                                    batch.Status = "0";
+                                    batch.Status = AppConstants.BATCH_STATUS_UNKNOWN;
                                 }
 
                                 m_ViewModel.AddToBatchList(batch);

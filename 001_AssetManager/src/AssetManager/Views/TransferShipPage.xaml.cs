@@ -642,7 +642,7 @@ namespace AssetManager.Views
                             // A successful reply with no objects is still logged, under the "No
                             // Batch ID" label with status "0".
                             listViewBatch.BatchID = "No Batch ID";
-                            listViewBatch.Status = "0";
+                            listViewBatch.Status = AppConstants.BATCH_STATUS_UNKNOWN;
                         }
 
                         AppVariables.BatchLogNeedsRefresh = true;
