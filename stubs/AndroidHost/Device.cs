@@ -24,7 +24,7 @@ namespace AndroidHost
 
     /// <summary>
     /// The phone. Start() does what Android does to launch the app; Execute runs one input command
-    /// (design.md: type, enter, tap, toggle, pick, row, back, answer, scan, focus, refresh) and lets the app
+    /// (type, enter, tap, toggle, pick, row, back, answer, scan, focus, refresh) and lets the app
     /// settle; Screen() is what the user sees. All calls belong on one thread, the phone's main thread.
     /// </summary>
     public class Device
