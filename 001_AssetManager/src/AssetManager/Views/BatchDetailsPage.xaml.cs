@@ -27,7 +27,7 @@ namespace AssetManager.Views
         {
             if (performAllOtherInitializations && listViewBatch != null)
             {
-                var tempViewModel = new BatchDetailsViewModel
+                BindingContext = m_ViewModel = new BatchDetailsViewModel
                 {
                     ListViewBatch = listViewBatch,
                     IsLoading = true,
@@ -35,7 +35,6 @@ namespace AssetManager.Views
                     TagAllCommand = new Command(() => TagAllAction()),
                     SubmitTaggedCommand = new Command(() => SubmitTaggedAction())
                 };
-                BindingContext = m_ViewModel = tempViewModel;
 
                 m_BatchDetailList = new List<ScannedAssetBatchDetail>();
                 FetchData(listViewBatch.BatchIID, listViewBatch.BatchID);

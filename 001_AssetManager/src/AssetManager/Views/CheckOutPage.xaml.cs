@@ -231,8 +231,7 @@ namespace AssetManager.Views
                     orderServiceParams.IsTransferOrder = false;
 
                     EventHandler<GetOrderListCompletedEventArgs> eventHandler = null;
-                    R2ServiceClient r2ServiceClient = AppVariables.R2ServiceClient;
-                    r2ServiceClient.GetOrderListCompleted += eventHandler = (s1, e1) =>
+                    AppVariables.R2ServiceClient.GetOrderListCompleted += eventHandler = (s1, e1) =>
                     {
                         // Each lookup adds its own handler to the shared client, and the handler
                         // skips the replies to other lookups and removes itself on its own.
@@ -336,8 +335,7 @@ namespace AssetManager.Views
                     itemServiceParams.ContainerID = m_LastContainerSearched;
 
                     EventHandler<GetContainersCompletedEventArgs> eventHandler = null;
-                    R2ServiceClient r2ServiceClient = AppVariables.R2ServiceClient;
-                    r2ServiceClient.GetContainersCompleted += eventHandler = (s1, e1) =>
+                    AppVariables.R2ServiceClient.GetContainersCompleted += eventHandler = (s1, e1) =>
                     {
                         if (e1.UserState?.ToString() != itemServiceParams.ContainerID)
                         {
@@ -424,8 +422,7 @@ namespace AssetManager.Views
                     itemServiceParams.Shelf = m_LastShelfSearched;
 
                     EventHandler<GetShelvesCompletedEventArgs> eventHandler = null;
-                    R2ServiceClient r2ServiceClient = AppVariables.R2ServiceClient;
-                    r2ServiceClient.GetShelvesCompleted += eventHandler = (s1, e1) =>
+                    AppVariables.R2ServiceClient.GetShelvesCompleted += eventHandler = (s1, e1) =>
                     {
                         if (e1.UserState?.ToString() != itemServiceParams.Shelf)
                         {
@@ -697,8 +694,7 @@ namespace AssetManager.Views
                 // The handler removes itself when its own reply completes, like the lookups, so one
                 // submit updates exactly one batch.
                 EventHandler<ManageAssetsCompletedEventArgs> eventHandler = null;
-                R2ServiceClient r2ServiceClient = AppVariables.R2ServiceClient;
-                r2ServiceClient.ManageAssetsCompleted += eventHandler = (s, e) =>
+                AppVariables.R2ServiceClient.ManageAssetsCompleted += eventHandler = (s, e) =>
                 {
                     if (!ReferenceEquals(e.UserState, batch))
                     {
