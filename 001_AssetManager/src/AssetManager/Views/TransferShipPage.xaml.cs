@@ -581,12 +581,11 @@ namespace AssetManager.Views
                 }
 
                 EventHandler<ManageAssetsCompletedEventArgs> handler = null;
-                object submitToken = new object();
 
                 handler = (s, e) =>
                 {
                     // The client event is shared, so replies for other submits are ignored here.
-                    if (e.UserState != submitToken)
+                    if (!ReferenceEquals(e.UserState, listViewBatch))
                     {
                         return;
                     }
@@ -666,7 +665,7 @@ namespace AssetManager.Views
                 };
 
                 AppVariables.R2ServiceClient.ManageAssetsCompleted += handler;
-                AppVariables.R2ServiceClient.ManageAssetsAsync(myParams, submitToken);
+                AppVariables.R2ServiceClient.ManageAssetsAsync(myParams, listViewBatch);
 
                 // When results are not shown, the screen is cleared as soon as the request is
                 // sent. The asset IDs, order and container have already been copied into the JSON
