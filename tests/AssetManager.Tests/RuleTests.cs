@@ -117,6 +117,9 @@ namespace AssetManager.Tests
             Assert.Equal("a/b/c", "a//b///c".SinglifyRepeatingChar('/'));
             Assert.Equal(12, "12".GetIntValueOrDefault(null));
             Assert.Null("x".GetIntValueOrDefault(null));
+            Assert.Equal(-5, "-5".GetIntValueOrDefault(null));
+            Assert.Equal(-1.5, "-1.5".GetDoubleValueOrDefault(null));
+            Assert.Equal("abcde" + Environment.NewLine + "fghij" + Environment.NewLine + "xyz", "abcdefghij xyz".WordWrap(5));
             Assert.False("false".GetBoolValueOrDefault(true));
         }
     }

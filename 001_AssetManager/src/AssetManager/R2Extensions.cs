@@ -30,10 +30,10 @@ namespace AssetManager
 
         public static int? GetIntValueOrDefault(this string value, int? defaultValue)
         {
-            // NumberStyles.AllowThousands alone does not allow a leading sign or surrounding
-            // whitespace, so "-5" and " 5" fall back to defaultValue. "1,234" parses as 1234 with
+            // A leading sign and thousands separators are allowed, so "-5" parses; surrounding
+            // whitespace is not, so " 5" falls back to defaultValue. "1,234" parses as 1234 with
             // the invariant culture.
-            if (int.TryParse(value, System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out int retValue))
+            if (int.TryParse(value, System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out int retValue))
             {
                 return retValue;
             }
@@ -42,10 +42,9 @@ namespace AssetManager
 
         public static double? GetDoubleValueOrDefault(this string value, double? defaultValue)
         {
-            // Only digits and thousands separators are accepted. Without AllowDecimalPoint, "1.5"
-            // fails and returns defaultValue, as do signed or exponent forms. "1,234" parses as
-            // 1234.
-            if (double.TryParse(value, System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out double retValue))
+            // Digits, a leading sign, a decimal point and thousands separators are accepted, so
+            // "-1.5" parses; exponent forms return defaultValue. "1,234" parses as 1234.
+            if (double.TryParse(value, System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out double retValue))
             {
                 return retValue;
             }
@@ -63,16 +62,15 @@ namespace AssetManager
                 // Each match takes 1 to maxCharacters characters, followed by a non-word character
                 // or the end of a line. The regex is greedy, so lines break at the last non-word
                 // character that fits. The character the match ends on is consumed and dropped, so
-                // a break at a space removes that space.
-                string regex = string.Format(@"(?<{0}>.{{1,{1}}})(?:\W|$)", FIELD, maxCharacters);
+                // a break at a space removes that space. A word longer than maxCharacters is cut
+                // after maxCharacters characters by the second alternative.
+                string regex = string.Format(@"(?<{0}>.{{1,{1}}})(?:\W|$)|(?<{0}>.{{{1}}})", FIELD, maxCharacters);
                 const System.Text.RegularExpressions.RegexOptions options = System.Text.RegularExpressions.RegexOptions.ExplicitCapture | System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.CultureInvariant;
                 // With Multiline set, "$" also matches before "\n", so existing line breaks act as
                 // break points. The Line group never contains "\n" because "." does not match it.
                 // A stray "\r" is stripped below.
                 MatchCollection matches = System.Text.RegularExpressions.Regex.Matches(value, regex, options);
 
-                // If nothing matches, for example when the text has a word longer than
-                // maxCharacters with no break in reach, the input is returned unchanged.
                 if (matches != null && matches.Count > 0)
                 {
                     retValue = string.Empty;
